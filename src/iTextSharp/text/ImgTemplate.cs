@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+
+namespace iTextSharp.text
+{
+	/// <summary>
+	/// Only constructible from an existing Image; state comes through the base constructor, nothing
+	/// added.
+	/// </summary>
+	public class ImgTemplate : Image
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ImgTemplate(Image image) : base(image)
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Runtime.CompilerServices;
+using iTextSharp.text.pdf.parser;
+
+namespace iTextSharp.text.pdf.parser
+{
+	public class MarkedContentRenderFilter : RenderFilter
+	{
+		private int mcid;
+
+		/// <summary>
+		/// Keeps text only when tagged with mcid; images use the inherited check, so all pass.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool AllowText(TextRenderInfo renderInfo)
+		{
+			return renderInfo.HasMcid(mcid);
+		}
+	}
+}

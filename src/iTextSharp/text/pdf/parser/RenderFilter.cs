@@ -1,0 +1,28 @@
+using System.Runtime.CompilerServices;
+using iTextSharp.text.pdf.parser;
+
+namespace iTextSharp.text.pdf.parser
+{
+	/// <summary>
+	/// Base filter keeps every text and image item; subclasses override either check to drop items.
+	/// </summary>
+	public abstract class RenderFilter
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual bool AllowText(TextRenderInfo renderInfo)
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual bool AllowImage(ImageRenderInfo renderInfo)
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected RenderFilter()
+		{
+		}
+	}
+}

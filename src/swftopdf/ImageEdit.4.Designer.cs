@@ -1,0 +1,223 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace swftopdf
+{
+	public partial class ImageEdit : global::System.Windows.Forms.Form
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void Button3_Click(object sender, global::System.EventArgs e)
+		{
+			global::System.Windows.Forms.Button button = (global::System.Windows.Forms.Button)sender;
+			object sender2 = button;
+			ImageInfo imageInfo = this.GetImageInfo(ref sender2);
+			button = (global::System.Windows.Forms.Button)sender2;
+			ImageInfo curItem = imageInfo;
+			global::System.Windows.Forms.Panel panel = (global::System.Windows.Forms.Panel)button.Parent;
+			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find("PictureBox1", true)[0];
+			string buttonText = button.Text.ToString();
+			bool flag = Operators.CompareString(buttonText, "使用选中图片", false) == 0;
+			if (flag)
+			{
+				SelectImage selectImage = new SelectImage(curItem.SourceSwfFile);
+				selectImage.ShowDialog();
+				bool flag2 = !Information.IsNothing(selectImage.VSelectImage);
+				if (flag2)
+				{
+					try
+					{
+						curItem.WordImage = selectImage.VSelectImage;
+						curItem.WordImagePath = selectImage.VSelectImagePath;
+						pictureBox.Image = curItem.WordImage;
+					}
+					catch (global::System.Exception ex3)
+					{
+						ProjectData.SetProjectError(ex3);
+						global::System.Exception ex4 = ex3;
+						Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex4), MsgBoxStyle.OkCancel, "");
+						ProjectData.ClearProjectError();
+					}
+				}
+			}
+			else
+			{
+				bool flag3 = Operators.CompareString(buttonText, "插入", false) == 0;
+				if (flag3)
+				{
+					global::System.Windows.Forms.OpenFileDialog openFileDialog = new global::System.Windows.Forms.OpenFileDialog();
+					openFileDialog.Filter = "图片文件|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+					bool flag4 = openFileDialog.ShowDialog() != global::System.Windows.Forms.DialogResult.OK;
+					if (!flag4)
+					{
+						try
+						{
+							string text = "";
+							DateTime now = DateTime.Now;
+							text = global::swftopdf.Module1.TempFolder + now.ToString("yyyyMMddHHmmss");
+							bool flag5 = !Directory.Exists(text);
+							if (flag5)
+							{
+								Directory.CreateDirectory(text);
+							}
+							text = text + "-temp-" + now.ToString("yyyyMMddHHmmss") + ".pdf";
+							global::swftopdf.Module1.ConvertImage(openFileDialog.FileName, text, Module1.MPageSize.Width, Module1.MPageSize.Height);
+							curItem.WordImage = global::swftopdf.Module1.Resize((global::System.Drawing.Bitmap)Image.FromFile(openFileDialog.FileName), 150, 130);
+							curItem.WordImagePath = text;
+							pictureBox.Image = curItem.WordImage;
+						}
+						catch (global::System.Exception ex)
+						{
+							ProjectData.SetProjectError(ex);
+							global::System.Exception ex2 = ex;
+							Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex2), MsgBoxStyle.OkCancel, "");
+							ProjectData.ClearProjectError();
+						}
+					}
+				}
+				else
+				{
+					bool flag6 = Operators.CompareString(buttonText, "使用原比例", false) == 0;
+					if (flag6)
+					{
+						int scrollValue = this.Panel1.VerticalScroll.Value;
+						this.Panel1.Controls.Remove(panel);
+						this.Panel1.VerticalScroll.Value = scrollValue;
+						this.ArrangeItems();
+					}
+				}
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void PictureBox1_MouseDown(object sender, global::System.Windows.Forms.MouseEventArgs e)
+		{
+			bool flag = e.Button == global::System.Windows.Forms.MouseButtons.Right;
+			if (flag)
+			{
+				this.KX5RJYl3Vn = (global::System.Windows.Forms.PictureBox)sender;
+			}
+			else
+			{
+				bool flag2 = e.Button == global::System.Windows.Forms.MouseButtons.Left;
+				if (flag2)
+				{
+					global::System.Windows.Forms.CheckBox checkBox = this.GetCheckBox(ref sender);
+					bool isChecked = checkBox.Checked;
+					if (isChecked)
+					{
+						checkBox.Checked = false;
+					}
+					else
+					{
+						checkBox.Checked = true;
+					}
+				}
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private global::System.Windows.Forms.ContextMenuStrip CreateContextMenu()
+		{
+			global::System.Windows.Forms.ContextMenuStrip contextMenuStrip = new global::System.Windows.Forms.ContextMenuStrip();
+			global::System.Windows.Forms.ToolStripMenuItem toolStripMenuItem;
+			global::System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "播放闪存";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "设置闪存图片";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "闪存最后使用原比例图片";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "闪存最后使用当前图片";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "选项3";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "闪存播放后替换当前闪存页图片为原比例图片";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "闪存播放结束后替换当前闪存页图片为原比例图片";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "闪存播放结束后替换当前闪存页图片为当前图片";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项3-4";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "选项4";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项4-1";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项4-2";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "选项5";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项5-1";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项5-2";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
+			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
+			toolStripMenuItem2.Text = "选项5-3";
+			toolStripMenuItem2.Font = contextMenuStrip.Font;
+			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			contextMenuStrip.Items.Add(toolStripMenuItem);
+			toolStripMenuItem.Text = "选项6";
+			toolStripMenuItem.Font = contextMenuStrip.Font;
+			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+
+			return contextMenuStrip;
+		}
+	}
+}

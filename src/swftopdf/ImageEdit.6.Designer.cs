@@ -1,0 +1,231 @@
+using Microsoft.VisualBasic;
+using System;
+using System.Diagnostics;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace swftopdf
+{
+    public partial class ImageEdit : Form
+    {
+        CheckBox GetRadioButtonByPanel(ref object panel)
+        {
+            Control control = (Control)panel;
+            Panel current = (Panel)control.Parent;
+            return (CheckBox)current.Controls.Find("RadioButton1", true)[0];
+        }
+
+        CheckBox GetRadioButtonByPanel(ref Panel panel)
+        {
+            return (CheckBox)panel.Controls.Find("RadioButton1", true)[0];
+        }
+
+        ImageInfo GetImageInfoByPanel(ref object panel)
+        {
+            Control control = (Control)panel;
+            Panel current = (Panel)control.Parent;
+            return (ImageInfo)current.Tag;
+        }
+
+        ImageInfo GetImageInfoByPanel(ref Panel panel)
+        {
+            return (ImageInfo)panel.Tag;
+        }
+
+        void ReloadPageIndex()
+        {
+            var pb = default(Panel);
+            int n = default;
+            var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    pb = (Panel)enumerator.Current;
+                    n = FlowLayoutPanel1.Controls.IndexOf(pb);
+                    GetImageInfoByPanel(ref pb).PageIndex = n;
+                    var pageLabel = (Label)pb.Controls.Find("Label1", true)[0];
+                    pageLabel.Text = string.Concat(checked(n + 1).ToString(), "");
+                }
+            }
+            finally
+            {
+                if (enumerator is IDisposable)
+                {
+                    (enumerator as IDisposable).Dispose();
+                }
+            }
+        }
+
+        void FlowLayoutPanel1_ControlAdded(object sender, ControlEventArgs e)
+        {
+            Label1.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+        }
+
+        void FlowLayoutPanel1_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            Label1.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+        }
+
+        void 反向选择ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var panel = default(Panel);
+            var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    panel = (Panel)enumerator.Current;
+                    if (GetRadioButtonByPanel(ref panel).Checked)
+                    {
+                        GetRadioButtonByPanel(ref panel).Checked = false;
+                    }
+                    else
+                    {
+                        GetRadioButtonByPanel(ref panel).Checked = true;
+                    }
+                }
+            }
+            finally
+            {
+                if (enumerator is IDisposable)
+                {
+                    (enumerator as IDisposable).Dispose();
+                }
+            }
+        }
+
+        void SelectedAllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var panel = default(Panel);
+            var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    panel = (Panel)enumerator.Current;
+                    GetRadioButtonByPanel(ref panel).Checked = true;
+                }
+            }
+            finally
+            {
+                if (enumerator is IDisposable)
+                {
+                    (enumerator as IDisposable).Dispose();
+                }
+            }
+        }
+
+        void DeleteSelectionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int last = checked(FlowLayoutPanel1.Controls.Count - 1);
+            int n = 0;
+            while (n <= last)
+            {
+                var panel = (Panel)FlowLayoutPanel1.Controls[n];
+                if (GetRadioButtonByPanel(ref panel).Checked)
+                {
+                    FlowLayoutPanel1.Controls.Remove(FlowLayoutPanel1.Controls[n]);
+                    last = checked(FlowLayoutPanel1.Controls.Count - 1);
+                    n = 0;
+                }
+                else
+                {
+                    n = checked(n + 1);
+                }
+            }
+
+            ReloadPageIndex();
+        }
+
+        void Button1_Click(object sender, EventArgs e)
+        {
+            int n = 0;
+            var panel = default(Panel);
+            var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    panel = (Panel)enumerator.Current;
+                    if (GetRadioButtonByPanel(ref panel).Checked)
+                    {
+                        n = checked(n + 1);
+                    }
+                }
+            }
+            finally
+            {
+                if (enumerator is IDisposable)
+                {
+                    (enumerator as IDisposable).Dispose();
+                }
+            }
+
+            if (n <= 0)
+                return;
+
+            var fold = new FolderBrowserDialog();
+            fold.ShowNewFolderButton = true;
+            if (fold.ShowDialog() != DialogResult.OK)
+                return;
+
+            Enabled = false;
+            ProgressBar1.Maximum = n;
+            int saved = 0;
+            var enumerator1 = FlowLayoutPanel1.Controls.GetEnumerator();
+            try
+            {
+                while (enumerator1.MoveNext())
+                {
+                    panel = (Panel)enumerator1.Current;
+                    Application.DoEvents();
+                    if (GetRadioButtonByPanel(ref panel).Checked && GetImageInfoByPanel(ref panel).WordImage != null)
+                    {
+                        saved = checked(saved + 1);
+                        ProgressBar1.Value = saved;
+                        GetImageInfoByPanel(ref panel).WordImage.Save(string.Concat(fold.SelectedPath, "\\", GetImageInfoByPanel(ref panel).PageIndex.ToString(), ".png"), ImageFormat.Png);
+                    }
+                }
+            }
+            finally
+            {
+                if (enumerator1 is IDisposable)
+                {
+                    (enumerator1 as IDisposable).Dispose();
+                }
+            }
+
+            Text = "递入图片中...";
+            Enabled = true;
+            Interaction.MsgBox("载入已经选择的图片完成", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "");
+            ProgressBar1.Value = 0;
+            Process.Start("explorer.exe", string.Concat("", fold.SelectedPath));
+        }
+
+        void ImageEdit_FormClosing1(object sender, FormClosingEventArgs e)
+        {
+            Module1.MImageList.Clear();
+            foreach (Panel panel in FlowLayoutPanel1.Controls)
+            {
+                Module1.MImageList.Add((ImageInfo)panel.Tag);
+            }
+        }
+
+        void 图片翻转ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Module1.MIsRegister == 0 && FlowLayoutPanel1.Controls.Count >= 50)
+            {
+                Interaction.MsgBox("打开图片比较多时操作会比较慢。" + "确定打开", Microsoft.VisualBasic.MsgBoxStyle.OkCancel, "");
+                return;
+            }
+
+            var b = new ImageInfo();
+            b.SourceImage = Clipboard.GetImage();
+            b.WordImage = Clipboard.GetImage();
+            FlowLayoutPanel1.Controls.Add(CreateImagePanel(ref b));
+            FlowLayoutPanel1.ScrollControlIntoView(FlowLayoutPanel1.Controls[checked(FlowLayoutPanel1.Controls.Count - 1)]);
+            ReloadPageIndex();
+        }
+    }
+}
