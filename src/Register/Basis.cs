@@ -19,7 +19,7 @@ namespace Register
             {
                 return false;
             }
-            return global::Register.Lh.Security.RSA.verifydata(
+            return global::SecurityTransport.Lh.Security.RSA.verifydata(
                 Module1.RsaPublicKey,
                 GetHardwareId(),
                 global::Register.My.MyProject.Computer.FileSystem.ReadAllText(licensePath));

@@ -250,7 +250,7 @@ namespace Register
 		{
 			// The signed data is whatever text the serial box holds when the button is clicked,
 			// not a fresh read of the disk.
-			bool valid = global::Register.Lh.Security.RSA.verifydata(Module1.RsaPublicKey, this.TextBox_HddCode.Text, this.TextBox_RegisterCode.Text);
+			bool valid = global::SecurityTransport.Lh.Security.RSA.verifydata(Module1.RsaPublicKey, this.TextBox_HddCode.Text, this.TextBox_RegisterCode.Text);
 			if (valid)
 			{
 				Interaction.MsgBox(GetString(296094), MsgBoxStyle.OkOnly, "");

@@ -7,6 +7,7 @@ using ProtoBuf;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using Microsoft.VisualBasic.CompilerServices;
+using static SecurityTransport.Module1;
 
 namespace SecurityTransport
 {

@@ -27,7 +27,7 @@ namespace SecurityTransport
 
 		private string _applicationVersion = "";
 
-		private Window _wpfWindow = null;
+		private System.Windows.Threading.DispatcherObject _wpfWindow = null;
 
 		private Form _formWindow = null;
 
@@ -45,7 +45,7 @@ namespace SecurityTransport
 
 		private Form _sharedFormWindow = null;
 
-		private Window _sharedWpfWindow = null;
+		private System.Windows.Threading.DispatcherObject _sharedWpfWindow = null;
 
 		public Client()
 		{
@@ -54,7 +54,7 @@ namespace SecurityTransport
 			this._clientRsaPublic = keys[1];
 		}
 
-		public Client(string ApplicationToke, string ApplicationVersion, Window VWpfOrFormWindows)
+		public Client(string ApplicationToke, string ApplicationVersion, System.Windows.Threading.DispatcherObject VWpfOrFormWindows)
 		{
 			this._applicationToke = ApplicationToke;
 			this._applicationVersion = ApplicationVersion;
@@ -588,7 +588,7 @@ namespace SecurityTransport
 		[field: DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public event Client.Event_SharedInfoEventHandler Event_SharedInfo;
 
-		public void UserSharedInfo(string UserName, string Password, string Content, Form VFormWindows = null, Window VWpfWindows = null)
+		public void UserSharedInfo(string UserName, string Password, string Content, Form VFormWindows = null, System.Windows.Threading.DispatcherObject VWpfWindows = null)
 		{
 			DataInfo dataInfo = new DataInfo();
 			dataInfo.Operation = OperationType_.UserSharedInfo;

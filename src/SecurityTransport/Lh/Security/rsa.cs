@@ -14,6 +14,11 @@ namespace SecurityTransport.Lh.Security
             H3nt4ybx1Zb8UHK4OcJl(this);
         }
 
+        // The obfuscator's proxy for the base constructor, which object's constructor already ran.
+        private static void H3nt4ybx1Zb8UHK4OcJl(object instance)
+        {
+        }
+
         /// <summary>
         /// 产生RSA秘钥的公匙与私匙，并转换为XML字符串
         /// </summary>
