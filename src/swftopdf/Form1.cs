@@ -70,9 +70,9 @@ namespace swftopdf
 		{
 			try
 			{
-				Module1.MPageSize.Width = Conversions.ToInteger(Module1.MConfig.Read("PageSizeWidth", "780"));
-				Module1.MPageSize.Height = Conversions.ToInteger(Module1.MConfig.Read("PageSizeHeight", "1000"));
-				Module1.MFileOuputDir = Module1.MConfig.Read("FileOuputDir", Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+				Module1.MPageSize.Width = Conversions.ToInteger(Module1.MConfig.Read("触摸板宽度", "780"));
+				Module1.MPageSize.Height = Conversions.ToInteger(Module1.MConfig.Read("触摸板高度", "1000"));
+				Module1.MFileOuputDir = Module1.MConfig.Read("OuputDir", Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 				// ToBoolean on an empty setting throws, and because all reads share one try block,
 				// every setting after the failing one keeps its previous value.
 				Module1.MIsGengerationEdit = Conversions.ToBoolean(Module1.MConfig.Read("GengerationEdit", ""));
@@ -305,10 +305,10 @@ namespace swftopdf
 		/// </summary>
 		public void ErrorPageHandler(ref Form1.HandlerInfo_ liao)
 		{
-			// Pauses one second and trims the working set before the second round of browser
-			// instances.
+			// Pauses one second and trims the working set, where the platform allows it, before the
+			// second round of browser instances.
 			Thread.Sleep(1000);
-			Process.GetCurrentProcess().MinWorkingSet = new IntPtr(5);
+			try { Process.GetCurrentProcess().MinWorkingSet = new IntPtr(5); } catch (Win32Exception) { }
 			int errorCount = 0;
 			foreach (ImageInfo info in Module1.MImageList)
 			{
@@ -469,9 +469,6 @@ namespace swftopdf
 				{
 					this.ListView1.Items.RemoveAt(this.ListView1.Items.Count - 1);
 				}
-			}
-			else
-			{
 				this.ListView1.Columns[0].Text=("文件" + this.ListView1.Items.Count.ToString() + " （达到最大允许量,每个版本有限制允许列表数，高级版本无限制）");
 			}
 		}
@@ -621,15 +618,15 @@ namespace swftopdf
 			this.Button2.Name=("Button2");
 			this.Button2.Size=(new Size(64, 26));
 			this.Button2.TabIndex=(12);
-			this.Button2.Text=("全选");
-			this.ToolTip1.SetToolTip(this.Button2, "全选");
+			this.Button2.Text=("向上移");
+			this.ToolTip1.SetToolTip(this.Button2, "向上移");
 			this.Button2.UseVisualStyleBackColor=(true);
 			this.Button6.Location=(new Point(342, 115));
 			this.Button6.Name=("Button6");
 			this.Button6.Size=(new Size(64, 26));
 			this.Button6.TabIndex=(13);
 			this.Button6.Text=("向下移");
-			this.ToolTip1.SetToolTip(this.Button6, "全选");
+			this.ToolTip1.SetToolTip(this.Button6, "向下移");
 			this.Button6.UseVisualStyleBackColor=(true);
 			this.ListView1.Columns.AddRange(new ColumnHeader[] { this.ColumnHeader1 });
 			this.ListView1.FullRowSelect=(true);
@@ -667,8 +664,8 @@ namespace swftopdf
 			this.Button9.Name=("Button9");
 			this.Button9.Size=(new Size(64, 30));
 			this.Button9.TabIndex=(21);
-			this.Button9.Text=("清空");
-			this.ToolTip1.SetToolTip(this.Button9, "清空");
+			this.Button9.Text=("增加");
+			this.ToolTip1.SetToolTip(this.Button9, "增加");
 			this.Button9.UseVisualStyleBackColor=(true);
 			this.OpenFileDialog1.DefaultExt=("Flash 影片(*.swf)");
 			this.OpenFileDialog1.FileName=("OpenFileDialog1");
@@ -677,29 +674,29 @@ namespace swftopdf
 			this.Button4.Name=("Button4");
 			this.Button4.Size=(new Size(64, 33));
 			this.Button4.TabIndex=(22);
-			this.Button4.Text=("删除");
-			this.ToolTip1.SetToolTip(this.Button4, "删除");
+			this.Button4.Text=("生成");
+			this.ToolTip1.SetToolTip(this.Button4, "生成");
 			this.Button4.UseVisualStyleBackColor=(true);
 			this.Button1.Location=(new Point(342, 186));
 			this.Button1.Name=("Button1");
 			this.Button1.Size=(new Size(64, 34));
 			this.Button1.TabIndex=(23);
-			this.Button1.Text=("向上移");
-			this.ToolTip1.SetToolTip(this.Button1, "向上移");
+			this.Button1.Text=("停止");
+			this.ToolTip1.SetToolTip(this.Button1, "停止");
 			this.Button1.UseVisualStyleBackColor=(true);
 			this.Button3.Location=(new Point(342, 47));
 			this.Button3.Name=("Button3");
 			this.Button3.Size=(new Size(64, 30));
 			this.Button3.TabIndex=(24);
-			this.Button3.Text=("增加");
-			this.ToolTip1.SetToolTip(this.Button3, "增加");
+			this.Button3.Text=("清空");
+			this.ToolTip1.SetToolTip(this.Button3, "清空");
 			this.Button3.UseVisualStyleBackColor=(true);
 			this.Button5.Location=(new Point(342, 227));
 			this.Button5.Name=("Button5");
 			this.Button5.Size=(new Size(64, 41));
 			this.Button5.TabIndex=(27);
-			this.Button5.Text=("生成");
-			this.ToolTip1.SetToolTip(this.Button5, "生成");
+			this.Button5.Text=("设置");
+			this.ToolTip1.SetToolTip(this.Button5, "设置");
 			this.Button5.UseVisualStyleBackColor=(true);
 			this.Timer1.Enabled=(true);
 			this.Timer1.Interval=(1000);
