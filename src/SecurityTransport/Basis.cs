@@ -180,7 +180,8 @@ namespace SecurityTransport
 			rsa.FromXmlString((string)publicKey);
 			var dataBytes = (byte[])Encoding.UTF8.GetBytes((string)data);
 			var signBytes = (byte[])Convert.FromBase64String((string)signature);
-			result = rsa.VerifyData(dataBytes, new MD5CryptoServiceProvider(), signBytes);
+			// An empty signature verifies false, as on .NET; Mono's RSA throws on it.
+			result = signBytes.Length > 0 && rsa.VerifyData(dataBytes, new MD5CryptoServiceProvider(), signBytes);
 			return result;
 		}
 

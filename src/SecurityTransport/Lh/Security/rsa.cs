@@ -63,7 +63,9 @@ namespace SecurityTransport.Lh.Security
 
             rsap = new System.Security.Cryptography.RSACryptoServiceProvider();
             rsap.FromXmlString(key);
-            verifydata = rsap.VerifyData(System.Text.Encoding.UTF8.GetBytes(content), new System.Security.Cryptography.MD5CryptoServiceProvider(), System.Convert.FromBase64String(hash));
+            byte[] signature = System.Convert.FromBase64String(hash);
+            // An empty signature verifies false, as on .NET; Mono's RSA throws on it.
+            verifydata = signature.Length > 0 && rsap.VerifyData(System.Text.Encoding.UTF8.GetBytes(content), new System.Security.Cryptography.MD5CryptoServiceProvider(), signature);
             return verifydata;
         }
         /// <summary>
