@@ -192,6 +192,31 @@ namespace tests
         }
 
         [Fact]
+        public void StartReadsTheFolderAndPageSizeTheDialogsSaved()
+        {
+            var saved = Tuple.Create(Module1.MConfig.XmlDocument.OuterXml, Module1.MFileOuputDir, Module1.MPageSize);
+            try
+            {
+                Module1.MConfig.Write("OuputDir", "/tmp/saved-out");
+                Module1.MConfig.Write("触摸板宽度", "600");
+                Module1.MConfig.Write("触摸板高度", "800");
+                using (var form = new Form1())
+                {
+                    form.Intial();
+                }
+                Assert.Equal("/tmp/saved-out", Module1.MFileOuputDir);
+                Assert.Equal(new System.Drawing.Size(600, 800), Module1.MPageSize);
+            }
+            finally
+            {
+                Module1.MConfig.XmlDocument.LoadXml(saved.Item1);
+                Module1.MConfig.XmlDocument.Save(Application.StartupPath + "/xmldata.xml");
+                Module1.MFileOuputDir = saved.Item2;
+                Module1.MPageSize = saved.Item3;
+            }
+        }
+
+        [Fact]
         public void PagesSortByPageIndex()
         {
             var pages = new List<ImageInfo> { new ImageInfo { PageIndex = 2 }, new ImageInfo { PageIndex = 0 }, new ImageInfo { PageIndex = 1 } };
