@@ -14,11 +14,11 @@ namespace swftopdf
 		{
 			global::System.Windows.Forms.Button button = (global::System.Windows.Forms.Button)sender;
 			object sender2 = button;
-			ImageInfo imageInfo = this.GetImageInfo(ref sender2);
+			ImageInfo imageInfo = this.GetImageInfoByPanel(ref sender2);
 			button = (global::System.Windows.Forms.Button)sender2;
 			ImageInfo curItem = imageInfo;
 			global::System.Windows.Forms.Panel panel = (global::System.Windows.Forms.Panel)button.Parent;
-			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find("PictureBox1", true)[0];
+			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find(K2pYaAfpHarU488q4Bj(4936), true)[0];
 			string buttonText = button.Text.ToString();
 			bool flag = Operators.CompareString(buttonText, "使用选中图片", false) == 0;
 			if (flag)
@@ -63,7 +63,7 @@ namespace swftopdf
 							{
 								Directory.CreateDirectory(text);
 							}
-							text = text + "-temp-" + now.ToString("yyyyMMddHHmmss") + ".pdf";
+							text = text + "\\-temp-" + now.ToString("yyyyMMddHHmmss") + ".pdf";
 							global::swftopdf.Module1.ConvertImage(openFileDialog.FileName, text, Module1.MPageSize.Width, Module1.MPageSize.Height);
 							curItem.WordImage = global::swftopdf.Module1.Resize((global::System.Drawing.Bitmap)Image.FromFile(openFileDialog.FileName), 150, 130);
 							curItem.WordImagePath = text;
@@ -83,10 +83,10 @@ namespace swftopdf
 					bool flag6 = Operators.CompareString(buttonText, "使用原比例", false) == 0;
 					if (flag6)
 					{
-						int scrollValue = this.Panel1.VerticalScroll.Value;
-						this.Panel1.Controls.Remove(panel);
-						this.Panel1.VerticalScroll.Value = scrollValue;
-						this.ArrangeItems();
+						int scrollValue = this.FlowLayoutPanel1.VerticalScroll.Value;
+						this.FlowLayoutPanel1.Controls.Remove(panel);
+						this.FlowLayoutPanel1.VerticalScroll.Value = scrollValue;
+						this.ReloadPageIndex();
 					}
 				}
 			}
@@ -98,14 +98,14 @@ namespace swftopdf
 			bool flag = e.Button == global::System.Windows.Forms.MouseButtons.Right;
 			if (flag)
 			{
-				this.KX5RJYl3Vn = (global::System.Windows.Forms.PictureBox)sender;
+				this.CurrentPictureBox = (global::System.Windows.Forms.PictureBox)sender;
 			}
 			else
 			{
 				bool flag2 = e.Button == global::System.Windows.Forms.MouseButtons.Left;
 				if (flag2)
 				{
-					global::System.Windows.Forms.CheckBox checkBox = this.GetCheckBox(ref sender);
+					global::System.Windows.Forms.CheckBox checkBox = this.GetRadioButtonByPanel(ref sender);
 					bool isChecked = checkBox.Checked;
 					if (isChecked)
 					{
@@ -130,92 +130,92 @@ namespace swftopdf
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "播放闪存";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "设置闪存图片";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "闪存最后使用原比例图片";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "闪存最后使用当前图片";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "选项3";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "闪存播放后替换当前闪存页图片为原比例图片";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "闪存播放结束后替换当前闪存页图片为原比例图片";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "闪存播放结束后替换当前闪存页图片为当前图片";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项3-4";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "选项4";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项4-1";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项4-2";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "选项5";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项5-1";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项5-2";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 			toolStripMenuItem2 = new global::System.Windows.Forms.ToolStripMenuItem();
 			toolStripMenuItem.DropDownItems.Add(toolStripMenuItem2);
 			toolStripMenuItem2.Text = "选项5-3";
 			toolStripMenuItem2.Font = contextMenuStrip.Font;
-			toolStripMenuItem2.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem2.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			toolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			toolStripMenuItem.Text = "选项6";
 			toolStripMenuItem.Font = contextMenuStrip.Font;
-			toolStripMenuItem.Click += new EventHandler(this.插入ToolStripMenuItem_Click);
+			toolStripMenuItem.Click += new EventHandler(this.ImageMenuItem_Click);
 
 			return contextMenuStrip;
 		}

@@ -12,12 +12,12 @@ namespace swftopdf
         {
             Control control = (Control)panel;
             Panel current = (Panel)control.Parent;
-            return (CheckBox)current.Controls.Find("RadioButton1", true)[0];
+            return (CheckBox)current.Controls.Find(K2pYaAfpHarU488q4Bj(4972), true)[0];
         }
 
         CheckBox GetRadioButtonByPanel(ref Panel panel)
         {
-            return (CheckBox)panel.Controls.Find("RadioButton1", true)[0];
+            return (CheckBox)panel.Controls.Find(K2pYaAfpHarU488q4Bj(4972), true)[0];
         }
 
         ImageInfo GetImageInfoByPanel(ref object panel)
@@ -44,7 +44,7 @@ namespace swftopdf
                     pb = (Panel)enumerator.Current;
                     n = FlowLayoutPanel1.Controls.IndexOf(pb);
                     GetImageInfoByPanel(ref pb).PageIndex = n;
-                    var pageLabel = (Label)pb.Controls.Find("Label1", true)[0];
+                    var pageLabel = (Label)pb.Controls.Find(K2pYaAfpHarU488q4Bj(4992), true)[0];
                     pageLabel.Text = string.Concat(checked(n + 1).ToString(), "");
                 }
             }
@@ -59,15 +59,15 @@ namespace swftopdf
 
         void FlowLayoutPanel1_ControlAdded(object sender, ControlEventArgs e)
         {
-            Label1.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+            Label3.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
         }
 
         void FlowLayoutPanel1_ControlRemoved(object sender, ControlEventArgs e)
         {
-            Label1.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+            Label3.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
         }
 
-        void 反向选择ToolStripMenuItem_Click(object sender, EventArgs e)
+        void Button4_Click(object sender, EventArgs e)
         {
             var panel = default(Panel);
             var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
@@ -95,7 +95,7 @@ namespace swftopdf
             }
         }
 
-        void SelectedAllToolStripMenuItem_Click(object sender, EventArgs e)
+        void Button5_Click(object sender, EventArgs e)
         {
             var panel = default(Panel);
             var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
@@ -116,7 +116,7 @@ namespace swftopdf
             }
         }
 
-        void DeleteSelectionToolStripMenuItem_Click(object sender, EventArgs e)
+        void Button6_Click(object sender, EventArgs e)
         {
             int last = checked(FlowLayoutPanel1.Controls.Count - 1);
             int n = 0;
@@ -138,7 +138,7 @@ namespace swftopdf
             ReloadPageIndex();
         }
 
-        void Button1_Click(object sender, EventArgs e)
+        void Button7_Click(object sender, EventArgs e)
         {
             int n = 0;
             var panel = default(Panel);
@@ -212,7 +212,7 @@ namespace swftopdf
             }
         }
 
-        void 图片翻转ToolStripMenuItem_Click(object sender, EventArgs e)
+        void Button8_Click(object sender, EventArgs e)
         {
             if (Module1.MIsRegister == 0 && FlowLayoutPanel1.Controls.Count >= 50)
             {

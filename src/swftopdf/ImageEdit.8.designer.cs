@@ -285,13 +285,6 @@ namespace swftopdf
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetControls(object a)
-		{
-			var returnValue = ((Control)a).Controls;
-			return returnValue;
-		}
-		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetFormBorderStyle(object a, System.Windows.Forms.FormBorderStyle b)
 		{
 			((Form)a).FormBorderStyle = b;

@@ -21,8 +21,6 @@ namespace swftopdf
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object GetToolStripItemText(object a) => ((System.Windows.Forms.ToolStripItem)a).Text;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static uint ComputeStringHash(object a) => StringHash.ComputeStringHash((string)a);
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object GetFolderPath(global::System.Environment.SpecialFolder a) => global::System.Environment.GetFolderPath(a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object StartProcess(object a, object b) => global::System.Diagnostics.Process.Start((string)a, (string)b);
@@ -41,7 +39,7 @@ namespace swftopdf
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void CloseStream(object a) => ((System.IO.Stream)a).Close();
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeGrayImage(object a, int type) => global::swftopdf.Lh.Image.LockBitmapImage.GrayImage((System.Drawing.Bitmap)a, type);
+		internal static object MakeGrayImage(object a, int type) => global::swftopdf.Lh.Image.ImageClass.Grayscale((System.Drawing.Bitmap)a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static int GetControlWidth(object a) => ((System.Windows.Forms.Control)a).Width;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -49,15 +47,13 @@ namespace swftopdf
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void DisposeImage(object a) => ((System.Drawing.Image)a).Dispose();
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeEmbossmentImage(object a) => global::swftopdf.Lh.Image.LockBitmapImage.EmbossmentImage((System.Drawing.Bitmap)a);
+		internal static object MakeEmbossmentImage(object a) => global::swftopdf.Lh.Image.ImageClass.Emboss((System.Drawing.Bitmap)a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeAtomizationImage(object a) => global::swftopdf.Lh.Image.LockBitmapImage.AtomizationImage((System.Drawing.Bitmap)a);
+		internal static object MakeSoftenImage(object a) => global::swftopdf.Lh.Image.ImageClass.Soften((System.Drawing.Bitmap)a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeSoftenImage(object a) => global::swftopdf.Lh.Image.LockBitmapImage.SoftenImage((System.Drawing.Bitmap)a);
+		internal static object MakeSharpenImage(object a) => global::swftopdf.Lh.Image.ImageClass.Sharpen((System.Drawing.Bitmap)a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeSharpenImage(object a) => global::swftopdf.Lh.Image.LockBitmapImage.SharpenImage((System.Drawing.Bitmap)a);
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static object MakeNegativeImage(object a) => global::swftopdf.Lh.Image.LockBitmapImage.NegativeImage((System.Drawing.Bitmap)a);
+		internal static object MakeNegativeImage(object a) => global::swftopdf.Lh.Image.ImageClass.Negative((System.Drawing.Bitmap)a);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object MakeImageWatermark(object a, object b) => global::swftopdf.Lh.Image.ImageClass.ImageWatermark((System.Drawing.Image)a, (System.Drawing.Image)b);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,11 +1,14 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic.CompilerServices;
 using SkinSharp;
 using swftopdf.Lh;
+using swftopdf.Lh.Image;
 using swftopdf.Lh.Config;
 using SecurityTransport;
 
@@ -39,6 +42,8 @@ namespace swftopdf
 		public static string MError;
 		public static Client MClient;
 		public static string MRsaPublic;
+		/// <summary>The folder for files made while editing pages; it ends with a separator.</summary>
+		public static string TempFolder = Path.GetTempPath();
 		/// <summary>
 		/// The static constructor runs once, before any member of Module1 is first used, so these
 		/// are the starting values.
@@ -64,6 +69,23 @@ namespace swftopdf
 			// MClient starts as null and must be assigned before use.
 			Module1.MClient = null;
 			Module1.MRsaPublic = "RSA_PUBLIC_KEY_PLACEHOLDER";
+		}
+
+		/// <summary>Writes the picture at source to target as a JPEG page of width x height.</summary>
+		public static void ConvertImage(string source, string target, int width, int height)
+		{
+			ImageClass.MakeThumbnail(source, target, width, height, "HW");
+		}
+
+		/// <summary>The bitmap scaled to width x height.</summary>
+		public static Image Resize(Bitmap bitmap, int width, int height)
+		{
+			return ImageClass.MakeThumbnail(bitmap, width, height, "HW");
+		}
+
+		public static string GetExceptionDetailInfo(Exception ex)
+		{
+			return ex.ToString();
 		}
 	}
 }
