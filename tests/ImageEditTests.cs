@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using swftopdf;
+using Xunit;
+
+public class ImageEditTests
+{
+    static void Mouse(Control c, MouseButtons button)
+    {
+        typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(c, new object[] { new MouseEventArgs(button, 1, 5, 5, 0) });
+    }
+
+    [Fact]
+    public void AddImage_EditsInTheDialogReachThePages()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "imageedit-test");
+        Directory.CreateDirectory(dir);
+        var saved = new List<ImageInfo>(Module1.MImageList);
+        Module1.MImageList.Clear();
+        for (int n = 0; n < 2; n++)
+        {
+            string path = Path.Combine(dir, n + ".jpg");
+            using (var bmp = new Bitmap(40, 30))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(n == 0 ? Color.Red : Color.Blue);
+                bmp.Save(path, ImageFormat.Jpeg);
+            }
+            var thumb = new Bitmap(Image.FromFile(path));
+            Module1.MImageList.Add(new ImageInfo { PageIndex = n, SourceImage = thumb, WordImage = thumb, SourceImagePath = path, WordImagePath = path });
+        }
+        // Under Mono a form must exist before the timer, or the dialog never ends after Close.
+        var form1 = new Form1();
+        int tiles = 0;
+        bool toggled = false;
+        var timer = new Timer { Interval = 300 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            var edit = Application.OpenForms.OfType<ImageEdit>().Single();
+            tiles = edit.FlowLayoutPanel1.Controls.Count;
+            var first = (Panel)edit.FlowLayoutPanel1.Controls[0];
+            var picture = first.Controls.OfType<PictureBox>().Single();
+            var check = first.Controls.OfType<CheckBox>().Single();
+            bool before = check.Checked;
+            Mouse(picture, MouseButtons.Left);
+            toggled = check.Checked != before;
+            Mouse(picture, MouseButtons.Right);
+            edit.黑白图片ToolStripMenuItem.PerformClick();
+            edit.移动尾页ToolStripMenuItem.PerformClick();
+            edit.Close();
+        };
+        timer.Start();
+        try
+        {
+            form1.HandlerInfo(0, "AddImage");
+            Module1.MImageList.Sort();
+            Assert.Equal(2, tiles);
+            Assert.True(toggled);
+            Assert.Equal(Path.Combine(dir, "1.jpg"), Module1.MImageList[0].WordImagePath);
+            using (var page = new Bitmap(Module1.MImageList[1].WordImagePath))
+            {
+                Color c = page.GetPixel(20, 15);
+                Assert.True(c.R == c.G && c.G == c.B && c.R > 50 && c.R < 110, c.ToString());
+            }
+        }
+        finally
+        {
+            Module1.MImageList.Clear();
+            Module1.MImageList.AddRange(saved);
+        }
+    }
+}
