@@ -177,7 +177,7 @@ namespace swftopdf
 					browser.Height=(Module1.MPageSize.Height);
 					// The snapshot name is the current second's stamp plus the page index, e.g.
 					// page 3 gets the stamp followed by "3.jpg".
-					string imagePath = string.Concat(new string[] { tempDir, "\\", DateAndTime.Now.ToString("yyyyMMddHHmmss"), n.ToString(), ".jpg" });
+					string imagePath = Path.Combine(tempDir, DateAndTime.Now.ToString("yyyyMMddHHmmss") + n.ToString() + ".jpg");
 					Bitmap bitmap = null;
 					Bitmap thumbnail = null;
 					bool isError = false;

@@ -39,7 +39,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            info.WordImage.RotateFlip(RotateFlipType.RotateNoneFlipX);
 		            pictureBox.Image = info.WordImage;
 		            System.Drawing.Image tmpImage = System.Drawing.Image.FromFile(info.WordImagePath);
@@ -60,7 +60,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            info.WordImage.RotateFlip(RotateFlipType.Rotate180FlipX);
 		            pictureBox.Image = info.WordImage;
 		            System.Drawing.Image tmpImage = System.Drawing.Image.FromFile(info.WordImagePath);
@@ -81,7 +81,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Mirror(bitmap, 0);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -103,7 +103,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Grayscale(bitmap);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -125,7 +125,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Negative(bitmap);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -147,7 +147,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Emboss(bitmap);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -169,7 +169,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Soften(bitmap);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -191,7 +191,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Sharpen(bitmap);
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -218,7 +218,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.MarkWorkMark(bitmap, System.Drawing.Image.FromFile(fileDialog.FileName));
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
@@ -244,7 +244,7 @@ namespace swftopdf {
 		            if (!Directory.Exists(tmpPath)) {
 		                Directory.CreateDirectory(tmpPath);
 		            }
-		            tmpPath = String.Concat(tmpPath, "\\", DateTime.Now.ToString("yyyyMMddHHmmssfff"), ".jpg");
+		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = swftopdf.Lh.Image.ImageClass.LetterWatermark(bitmap, strWaterMark, FontFamily.GenericSansSerif, 24, "#E80C0C");
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
