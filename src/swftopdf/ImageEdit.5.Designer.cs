@@ -15,7 +15,7 @@ namespace swftopdf {
         private void ImageMenuItem_Click(object sender, System.EventArgs args)
         {
             try { 
-	            int scrollValue = this.FlowLayoutPanel1.VerticalScroll.Value;
+	            int scrollValue = this.ThumbnailPanel.VerticalScroll.Value;
 	            System.Windows.Forms.PictureBox pictureBox = this.CurrentPictureBox;
 	            System.Windows.Forms.Panel pagePanel = (System.Windows.Forms.Panel)pictureBox.Parent;
 	            object boxObject = pictureBox;
@@ -259,18 +259,18 @@ namespace swftopdf {
 
 	            case "移到最前":
 			    {
-		            this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
+		            this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
 		            this.ReloadPageIndex();
 		            break;
 			    }
 
 	            case "上一页":
 			    {
-		            int pageIndex = this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel);
+		            int pageIndex = this.ThumbnailPanel.Controls.GetChildIndex(pagePanel);
 		            if (checked(pageIndex - 1) <= 0) {
-		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
+		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
 		            } else {
-		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(pageIndex - 1));
+		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(pageIndex - 1));
 		            }
 		            this.ReloadPageIndex();
 		            break;
@@ -278,12 +278,12 @@ namespace swftopdf {
 
 	            case "下一页":
 			    {
-		            int pageIndex = this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel);
-		            int lastIndex = checked(this.FlowLayoutPanel1.Controls.Count - 1);
+		            int pageIndex = this.ThumbnailPanel.Controls.GetChildIndex(pagePanel);
+		            int lastIndex = checked(this.ThumbnailPanel.Controls.Count - 1);
 		            if (checked(pageIndex + 1) >= lastIndex) {
-		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, lastIndex);
+		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, lastIndex);
 		            } else {
-		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(pageIndex + 1));
+		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(pageIndex + 1));
 		            }
 		            this.ReloadPageIndex();
 		            break;
@@ -291,20 +291,20 @@ namespace swftopdf {
 
 	            case "跳到":
 			    {
-		            int position = checked(this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel) + 1);
+		            int position = checked(this.ThumbnailPanel.Controls.GetChildIndex(pagePanel) + 1);
 		            string input = Interaction.InputBox("请输入新位置", "跳到", position.ToString(), -1, -1);
 		            if (!int.TryParse(input, out position)) {
 		                return;
 		            }
 		            position = checked(position - 1);
 		            if (position <= 0) {
-		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
+		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
 		            } else {
-		                int lastIndex = checked(this.FlowLayoutPanel1.Controls.Count - 1);
+		                int lastIndex = checked(this.ThumbnailPanel.Controls.Count - 1);
 		                if (position >= lastIndex) {
-		                    this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, lastIndex);
+		                    this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, lastIndex);
 		                } else {
-		                    this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, position);
+		                    this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, position);
 		                }
 		            }
 		            this.ReloadPageIndex();
@@ -313,7 +313,7 @@ namespace swftopdf {
 
 	            case "移到最后":
 			    {
-		            this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(this.FlowLayoutPanel1.Controls.Count - 1));
+		            this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(this.ThumbnailPanel.Controls.Count - 1));
 		            this.ReloadPageIndex();
 		            break;
 			    }
@@ -366,7 +366,7 @@ namespace swftopdf {
 		            break;
 
             }
-	            this.FlowLayoutPanel1.VerticalScroll.Value = scrollValue;
+	            this.ThumbnailPanel.VerticalScroll.Value = scrollValue;
             } catch (Exception ex) { 
 	            Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, "");
             }

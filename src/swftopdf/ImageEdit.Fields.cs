@@ -27,6 +27,9 @@ namespace swftopdf
 		// The page picture last right-clicked, which the page menu acts on.
 		private PictureBox CurrentPictureBox;
 
+		// The page menu's handler names the page grid so.
+		private FlowLayoutPanel ThumbnailPanel { get { return FlowLayoutPanel1; } }
+
 		public ImageEdit()
 		{
 			InitializeComponent();
