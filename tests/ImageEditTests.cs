@@ -38,27 +38,23 @@ public class ImageEditTests
         var form1 = new Form1();
         int tiles = 0;
         bool toggled = false;
-        var timer = new Timer { Interval = 300 };
-        timer.Tick += (s, e) =>
-        {
-            timer.Stop();
-            var edit = Application.OpenForms.OfType<ImageEdit>().Single();
-            tiles = edit.FlowLayoutPanel1.Controls.Count;
-            var first = (Panel)edit.FlowLayoutPanel1.Controls[0];
-            var picture = first.Controls.OfType<PictureBox>().Single();
-            var check = first.Controls.OfType<CheckBox>().Single();
-            bool before = check.Checked;
-            Mouse(picture, MouseButtons.Left);
-            toggled = check.Checked != before;
-            Mouse(picture, MouseButtons.Right);
-            edit.黑白图片ToolStripMenuItem.PerformClick();
-            edit.移动尾页ToolStripMenuItem.PerformClick();
-            edit.Close();
-        };
-        timer.Start();
         try
         {
-            form1.HandlerInfo(0, "AddImage");
+            tests.MainWindowTests.WhileModal(() => form1.HandlerInfo(0, "AddImage"), dialog =>
+            {
+                var edit = (ImageEdit)dialog;
+                tiles = edit.FlowLayoutPanel1.Controls.Count;
+                var first = (Panel)edit.FlowLayoutPanel1.Controls[0];
+                var picture = first.Controls.OfType<PictureBox>().Single();
+                var check = first.Controls.OfType<CheckBox>().Single();
+                bool before = check.Checked;
+                Mouse(picture, MouseButtons.Left);
+                toggled = check.Checked != before;
+                Mouse(picture, MouseButtons.Right);
+                edit.黑白图片ToolStripMenuItem.PerformClick();
+                edit.移动尾页ToolStripMenuItem.PerformClick();
+                edit.Close();
+            });
             Module1.MImageList.Sort();
             Assert.Equal(2, tiles);
             Assert.True(toggled);
