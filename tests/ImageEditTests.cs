@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -16,10 +17,9 @@ public class ImageEditTests
             .Invoke(c, new object[] { new MouseEventArgs(button, 1, 5, 5, 0) });
     }
 
-    [Fact]
-    public void AddImage_EditsInTheDialogReachThePages()
+    // Lists a red and a blue page, runs AddImage as Form1 does, and hands the open ImageEdit to answer.
+    static void WithImageEdit(string dir, Action<ImageEdit> answer, Action check)
     {
-        string dir = Path.Combine(Path.GetTempPath(), "imageedit-test");
         Directory.CreateDirectory(dir);
         var saved = new List<ImageInfo>(Module1.MImageList);
         Module1.MImageList.Clear();
@@ -36,25 +36,39 @@ public class ImageEditTests
         }
         // Under Mono a form must exist before the timer, or the dialog never ends after Close.
         var form1 = new Form1();
-        int tiles = 0;
-        bool toggled = false;
         try
         {
-            tests.MainWindowTests.WhileModal(() => form1.HandlerInfo(0, "AddImage"), dialog =>
-            {
-                var edit = (ImageEdit)dialog;
-                tiles = edit.FlowLayoutPanel1.Controls.Count;
-                var first = (Panel)edit.FlowLayoutPanel1.Controls[0];
-                var picture = first.Controls.OfType<PictureBox>().Single();
-                var check = first.Controls.OfType<CheckBox>().Single();
-                bool before = check.Checked;
-                Mouse(picture, MouseButtons.Left);
-                toggled = check.Checked != before;
-                Mouse(picture, MouseButtons.Right);
-                edit.黑白图片ToolStripMenuItem.PerformClick();
-                edit.移动尾页ToolStripMenuItem.PerformClick();
-                edit.Close();
-            });
+            tests.MainWindowTests.WhileModal(() => form1.HandlerInfo(0, "AddImage"), dialog => answer((ImageEdit)dialog));
+            check();
+        }
+        finally
+        {
+            Module1.MImageList.Clear();
+            Module1.MImageList.AddRange(saved);
+        }
+    }
+
+    [Fact]
+    public void AddImage_EditsInTheDialogReachThePages()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "imageedit-test");
+        int tiles = 0;
+        bool toggled = false;
+        WithImageEdit(dir, edit =>
+        {
+            tiles = edit.FlowLayoutPanel1.Controls.Count;
+            var first = (Panel)edit.FlowLayoutPanel1.Controls[0];
+            var picture = first.Controls.OfType<PictureBox>().Single();
+            var check = first.Controls.OfType<CheckBox>().Single();
+            bool before = check.Checked;
+            Mouse(picture, MouseButtons.Left);
+            toggled = check.Checked != before;
+            Mouse(picture, MouseButtons.Right);
+            edit.黑白图片ToolStripMenuItem.PerformClick();
+            edit.移动尾页ToolStripMenuItem.PerformClick();
+            edit.Close();
+        }, () =>
+        {
             Module1.MImageList.Sort();
             Assert.Equal(2, tiles);
             Assert.True(toggled);
@@ -64,11 +78,40 @@ public class ImageEditTests
                 Color c = page.GetPixel(20, 15);
                 Assert.True(c.R == c.G && c.G == c.B && c.R > 50 && c.R < 110, c.ToString());
             }
-        }
-        finally
+        });
+    }
+
+    [Fact]
+    public void ExportingTickedPagesWritesPngsIntoTheChosenFolder()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "imageedit-export");
+        string target = Path.Combine(dir, "png");
+        if (Directory.Exists(target)) Directory.Delete(target, true);
+        Directory.CreateDirectory(target);
+        bool stillOpen = false;
+        WithImageEdit(dir, edit =>
         {
-            Module1.MImageList.Clear();
-            Module1.MImageList.AddRange(saved);
-        }
+            var second = (Panel)edit.FlowLayoutPanel1.Controls[1];
+            second.Controls.OfType<CheckBox>().Single().Checked = true;
+            tests.MainWindowTests.WhileModal(() => edit.Button7.PerformClick(), dialog =>
+            {
+                if (dialog.GetType().Name == "MessageBoxForm")
+                {
+                    dialog.DialogResult = DialogResult.OK;
+                    return;
+                }
+                // Mono's folder dialog keeps its FolderBrowserDialog in the tree view's parentDialog.
+                var tree = dialog.Controls.OfType<TreeView>().Single();
+                var folder = (FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                folder.SelectedPath = target;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            });
+            stillOpen = edit.Visible && edit.Enabled;
+            edit.Close();
+        }, () =>
+        {
+            Assert.True(stillOpen);
+            Assert.Equal(new[] { Path.Combine(target, "1.png") }, Directory.GetFiles(target));
+        });
     }
 }

@@ -17,10 +17,12 @@ namespace tests
             var open = Application.OpenForms.Cast<Form>().ToList();
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Except(open).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).Except(open).ToList())
                 {
                     timer.Stop();
+                    open.Add(form);
                     answer(form);
+                    timer.Start();
                 }
             };
             timer.Start();

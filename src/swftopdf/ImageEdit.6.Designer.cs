@@ -1,7 +1,9 @@
 using Microsoft.VisualBasic;
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 
 namespace swftopdf
@@ -184,7 +186,7 @@ namespace swftopdf
                     {
                         saved = checked(saved + 1);
                         ProgressBar1.Value = saved;
-                        GetImageInfoByPanel(ref panel).WordImage.Save(string.Concat(fold.SelectedPath, "\\", GetImageInfoByPanel(ref panel).PageIndex.ToString(), ".png"), ImageFormat.Png);
+                        GetImageInfoByPanel(ref panel).WordImage.Save(Path.Combine(fold.SelectedPath, GetImageInfoByPanel(ref panel).PageIndex.ToString() + ".png"), ImageFormat.Png);
                     }
                 }
             }
@@ -200,7 +202,7 @@ namespace swftopdf
             Enabled = true;
             Interaction.MsgBox("载入已经选择的图片完成", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "");
             ProgressBar1.Value = 0;
-            Process.Start("explorer.exe", string.Concat("", fold.SelectedPath));
+            try { Process.Start("explorer.exe", string.Concat("", fold.SelectedPath)); } catch (Win32Exception) { }
         }
 
         void ImageEdit_FormClosing1(object sender, FormClosingEventArgs e)
