@@ -10,14 +10,15 @@ namespace tests
 {
     public class MainWindowTests
     {
-        // Runs act and, from a timer on this thread, hands each modal form that opens meanwhile to answer.
+        // Runs act and, from a timer on this thread, hands each modal form that opens meanwhile to answer,
+        // once it takes input: ImageEdit pumps events while it loads, before its modal loop runs.
         internal static void WhileModal(Action act, Action<Form> answer)
         {
             var timer = new Timer { Interval = 200 };
             var open = Application.OpenForms.Cast<Form>().ToList();
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).Except(open).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Enabled).Except(open).ToList())
                 {
                     timer.Stop();
                     open.Add(form);
