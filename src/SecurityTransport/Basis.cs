@@ -93,6 +93,11 @@ namespace SecurityTransport
 			if (!isEmpty)
 			{
 				Content = RijndaelDecrypt(JsUrlDecode(Content));
+				// RijndaelDecrypt answers "" for text that does not decrypt: that is no data, as for an empty message.
+				if (Content.Length == 0)
+				{
+					return result;
+				}
 				info = Deserialize(Content);
 				result = info;
 			}
