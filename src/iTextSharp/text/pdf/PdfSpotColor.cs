@@ -33,14 +33,14 @@ namespace iTextSharp.text.pdf {
         
         /** Checks if the object is a PdfSpotColor equal to this.*/
         public override bool Equals(Object obj) {
-            // Null or other types fail the type test; name and altcs must both match under ==.
-            if (obj is PdfSpotColor && ((PdfSpotColor)obj).name == name && ((PdfSpotColor)obj).altcs == altcs)
+            // Null or other types fail the type test; name and altcs must both be equal by value.
+            if (obj is PdfSpotColor && ((PdfSpotColor)obj).name.Equals(name) && ((PdfSpotColor)obj).altcs.Equals(altcs))
                 return true;
             return false;
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            return name.GetHashCode() ^ altcs.GetHashCode();
         }
     }
 }
