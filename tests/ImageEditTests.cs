@@ -28,7 +28,11 @@ public class ImageEditTests
             string path = Path.Combine(dir, n + ".jpg");
             using (var bmp = new Bitmap(40, 30))
             {
-                using (var g = Graphics.FromImage(bmp)) g.Clear(n == 0 ? Color.Red : Color.Blue);
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(n == 0 ? Color.Red : Color.Blue);
+                    g.FillRectangle(Brushes.Black, 0, 0, 6, 6);
+                }
                 bmp.Save(path, ImageFormat.Jpeg);
             }
             var thumb = new Bitmap(Image.FromFile(path));
@@ -66,18 +70,25 @@ public class ImageEditTests
             Mouse(picture, MouseButtons.Right);
             edit.黑白图片ToolStripMenuItem.PerformClick();
             edit.移动尾页ToolStripMenuItem.PerformClick();
+            // A flip after a reset leaves the page's source picture as it was.
+            Mouse(edit.FlowLayoutPanel1.Controls[0].Controls.OfType<PictureBox>().Single(), MouseButtons.Right);
+            edit.恢复原图ToolStripMenuItem.PerformClick();
+            edit.左右翻转ToolStripMenuItem.PerformClick();
             edit.Close();
         }, () =>
         {
             Module1.MImageList.Sort();
             Assert.Equal(2, tiles);
             Assert.True(toggled);
-            Assert.Equal(Path.Combine(dir, "1.jpg"), Module1.MImageList[0].WordImagePath);
+            Assert.Equal(Path.Combine(dir, "1.jpg"), Module1.MImageList[0].SourceImagePath);
             using (var page = new Bitmap(Module1.MImageList[1].WordImagePath))
             {
                 Color c = page.GetPixel(20, 15);
                 Assert.True(c.R == c.G && c.G == c.B && c.R > 50 && c.R < 110, c.ToString());
             }
+            ImageInfo flipped = Module1.MImageList[0];
+            Assert.True(((Bitmap)flipped.SourceImage).GetPixel(2, 2).B < 100);
+            Assert.True(((Bitmap)flipped.WordImage).GetPixel(37, 2).B < 100);
         });
     }
 

@@ -144,13 +144,21 @@ public class SettingsTests : IDisposable
     {
         s_生成大小 form = swftopdf.My.MyProject.Forms.s_生成大小;
         form.Show();
-        form.TextBox_With.Text = "50";
+        // Typed key by key at the caret, 250 is not clamped on its first digit.
+        form.TextBox_With.Text = "";
+        foreach (string key in new[] { "2", "5", "0" })
+        {
+            form.TextBox_With.SelectedText = key;
+        }
+        Assert.Equal("250", form.TextBox_With.Text);
+        Assert.Equal(250, form.TrackBar1.Value);
+        form.TextBox_With.Text = "050";
         Assert.Equal("100", form.TextBox_With.Text);
         Assert.Equal(100, form.TrackBar1.Value);
         form.TextBox_With.Text = "6000";
         Assert.Equal("5000", form.TextBox_With.Text);
         Assert.Equal(5000, form.TrackBar1.Value);
-        form.TextBox_Height.Text = "50";
+        form.TextBox_Height.Text = "050";
         Assert.Equal(100, form.TrackBar2.Value);
         form.TextBox_Height.Text = "6000";
         Assert.Equal("5000", form.TextBox_Height.Text);
@@ -261,6 +269,14 @@ public class SettingsTests : IDisposable
         config.Remove("gone");
         Assert.Equal("d", config.Read("gone", "d"));
         Assert.Equal("1", config.Read("keep"));
+        // A two-level path removes only the named child, and the removal is saved.
+        config.Write("group/a", "3");
+        config.Write("group/b", "4");
+        config.Remove("group/a");
+        Xml_Config reloaded = new Xml_Config(file);
+        Assert.Equal("d", reloaded.Read("group/a", "d"));
+        Assert.Equal("4", reloaded.Read("group/b"));
+        Assert.Equal("d", reloaded.Read("gone", "d"));
         File.Delete(file);
     }
 }

@@ -127,6 +127,8 @@ namespace swftopdf
 
 		public void StartHandler(string[] VTemFile)
 		{
+			// Each run logs only its own page failures.
+			Module1.MError = "";
 			if (!Directory.Exists(Module1.MFileOuputDir))
 			{
 				Directory.CreateDirectory(Module1.MFileOuputDir);
@@ -354,7 +356,7 @@ namespace swftopdf
 					{
 						bitmap = new Bitmap(browser.Width, browser.Height);
 						browser.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), new Size(browser.Width, browser.Height)));
-						ImageClass.MakeThumbnail(bitmap, 150, 130, "HW");
+						info.SourceImage = info.WordImage = ImageClass.MakeThumbnail(bitmap, 150, 130, "HW");
 						Stream stream = File.OpenWrite(info.SourceImagePath);
 						bitmap.Save(stream, ImageFormat.Jpeg);
 						stream.Close();

@@ -42,6 +42,7 @@ namespace swftopdf
 						ProjectData.ClearProjectError();
 					}
 				}
+				selectImage.Dispose();
 			}
 			else
 			{
@@ -63,9 +64,12 @@ namespace swftopdf
 							{
 								Directory.CreateDirectory(text);
 							}
-							text = text + "\\-temp-" + now.ToString("yyyyMMddHHmmss") + ".pdf";
+							text = Path.Combine(text, "-temp-" + now.ToString("yyyyMMddHHmmss") + ".pdf");
 							global::swftopdf.Module1.ConvertImage(openFileDialog.FileName, text, Module1.MPageSize.Width, Module1.MPageSize.Height);
-							curItem.WordImage = global::swftopdf.Module1.Resize((global::System.Drawing.Bitmap)Image.FromFile(openFileDialog.FileName), 150, 130);
+							using (Image inserted = Image.FromFile(openFileDialog.FileName))
+							{
+								curItem.WordImage = global::swftopdf.Module1.Resize((global::System.Drawing.Bitmap)inserted, 150, 130);
+							}
 							curItem.WordImagePath = text;
 							pictureBox.Image = curItem.WordImage;
 						}

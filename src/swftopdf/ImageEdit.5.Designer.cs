@@ -40,6 +40,8 @@ namespace swftopdf {
 		                Directory.CreateDirectory(tmpPath);
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
+		            // The thumbnail is flipped as a copy, so SourceImage, which reset restores, is left as it was.
+		            info.WordImage = (System.Drawing.Image)info.WordImage.Clone();
 		            info.WordImage.RotateFlip(RotateFlipType.RotateNoneFlipX);
 		            pictureBox.Image = info.WordImage;
 		            System.Drawing.Image tmpImage = System.Drawing.Image.FromFile(info.WordImagePath);
@@ -47,6 +49,7 @@ namespace swftopdf {
 		            System.IO.Stream tmpStream = File.Create(tmpPath);
 		            tmpImage.Save(tmpStream, ImageFormat.Jpeg);
 		            tmpStream.Close();
+		            tmpImage.Dispose();
 		            info.WordImagePath = tmpPath;
 		            break;
 			    }
@@ -61,6 +64,7 @@ namespace swftopdf {
 		                Directory.CreateDirectory(tmpPath);
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
+		            info.WordImage = (System.Drawing.Image)info.WordImage.Clone();
 		            info.WordImage.RotateFlip(RotateFlipType.Rotate180FlipX);
 		            pictureBox.Image = info.WordImage;
 		            System.Drawing.Image tmpImage = System.Drawing.Image.FromFile(info.WordImagePath);
@@ -68,6 +72,7 @@ namespace swftopdf {
 		            System.IO.Stream tmpStream = File.Create(tmpPath);
 		            tmpImage.Save(tmpStream, ImageFormat.Jpeg);
 		            tmpStream.Close();
+		            tmpImage.Dispose();
 		            info.WordImagePath = tmpPath;
 		            break;
 			    }
@@ -220,7 +225,9 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.MarkWorkMark(bitmap, System.Drawing.Image.FromFile(fileDialog.FileName));
+		            System.Drawing.Image mark = System.Drawing.Image.FromFile(fileDialog.FileName);
+		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.MarkWorkMark(bitmap, mark);
+		            mark.Dispose();
 		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);

@@ -128,6 +128,7 @@ namespace swftopdf
                 if (GetRadioButtonByPanel(ref panel).Checked)
                 {
                     FlowLayoutPanel1.Controls.Remove(FlowLayoutPanel1.Controls[n]);
+                    panel.Dispose();
                     last = checked(FlowLayoutPanel1.Controls.Count - 1);
                     n = 0;
                 }
@@ -192,6 +193,8 @@ namespace swftopdf
             }
             finally
             {
+                // A failed save still hands the form back to the user.
+                Enabled = true;
                 if (enumerator1 is IDisposable)
                 {
                     (enumerator1 as IDisposable).Dispose();

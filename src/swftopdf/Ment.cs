@@ -749,9 +749,9 @@ namespace swftopdf
                 // the skin or overwrite "system_color".
                 this.VIsSkin = false;
                 // The stored value is compared against names without extension. A stored value
-                // that still has its ".ssk" extension, like the default, will not match any list
+                // that still has its ".ssk" extension will not match any list
                 // entry.
-                string skinName = Module1.MConfig.Read("system_color", "Skin_ZhouHeiBai.ssk");
+                string skinName = Module1.MConfig.Read("system_color", "Skin_ZhouHeiBai");
                 this.ComboBox_Skin.Items.Clear();
                 // Directory.GetFiles throws if the folder is missing. The catch below discards
                 // that, leaving the list empty and the gate false.

@@ -348,7 +348,14 @@ public class SelectImage : Form
     private void Button2_Click(object sender, EventArgs e)
     {
         Stream Stream1 = null;
-        Process.GetCurrentProcess().MinWorkingSet = new IntPtr(5);
+        // Trimming the working set is skipped where the platform refuses it.
+        try
+        {
+            Process.GetCurrentProcess().MinWorkingSet = new IntPtr(5);
+        }
+        catch (Win32Exception)
+        {
+        }
         try
         {
             Bitmap Bitmap1;
@@ -384,9 +391,12 @@ public class SelectImage : Form
                 WebBrowser1.DrawToBitmap(Bitmap1, new Rectangle(new Point(0, 0), new Size(WebBrowser1.Width, WebBrowser1.Height)));
                 // The 150 by 130 thumbnail is the value returned if the caller reads VSelectImage
                 // without pressing Button3.
+                // The previous snapshot's thumbnails are released as they are replaced.
+                if (VSelectImage != null) VSelectImage.Dispose();
                 VSelectImage = ImageClass.MakeThumbnail(Bitmap1, 150, 130, global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(194));
                 // The preview thumbnail is sized to the picture box, so its stretch mode has no
                 // further scaling to do.
+                if (PictureBox1.Image != null) PictureBox1.Image.Dispose();
                 PictureBox1.Image = ImageClass.MakeThumbnail(Bitmap1, PictureBox1.Width, PictureBox1.Height, global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(174));
                 Stream1 = File.Create(VSelectImagePath);
                 // The JPEG on disk holds the full-size capture, not either thumbnail.
@@ -398,6 +408,9 @@ public class SelectImage : Form
             {
                 // Capture and save errors are shown to the user. Anything thrown outside this
                 // block is swallowed by the outer catch.
+                // A failed save still closes the file and releases the capture.
+                if (Stream1 != null) Stream1.Close();
+                if (Bitmap1 != null) Bitmap1.Dispose();
                 Interaction.MsgBox(global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(8752) + ex.Message, MsgBoxStyle.OkOnly, null);
             }
 

@@ -673,10 +673,16 @@ namespace swftopdf
             return;
          }
 
+         // An entry of one or two characters, such as the first digit of 250, may still grow into a
+         // value in range, so it is left as typed and the slider keeps its value.
+         if (TextBox_With.Text.Length < 3)
+         {
+            return;
+         }
+
          // A value below 100 is replaced with "100". That assignment raises TextChanged again, and
-         // the second pass passes the checks and moves the slider. For example, typing 50 leaves
-         // the box showing 100 and TrackBar1 at 100. Any partial entry below 100, such as the
-         // first digit of 250, is replaced the same way.
+         // the second pass passes the checks and moves the slider. For example, typing 050 leaves
+         // the box showing 100 and TrackBar1 at 100.
          if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(TextBox_With.Text) < 100)
          {
             TextBox_With.Text = "100";
@@ -715,7 +721,13 @@ namespace swftopdf
             return;
          }
 
-         // This clamps to 100 through a second TextChanged pass. For example, 0 shows as 100 and
+         // A short entry is left as typed, as in the width box.
+         if (TextBox_Height.Text.Length < 3)
+         {
+            return;
+         }
+
+         // This clamps to 100 through a second TextChanged pass. For example, 050 shows as 100 and
          // TrackBar2 becomes 100.
          if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(TextBox_Height.Text) < 100)
          {

@@ -200,9 +200,19 @@ namespace swftopdf.Lh.Config
                 XmlNodeList nodes = element.GetElementsByTagName(names[i]);
                 if (nodes.Count > 0 && !Information.IsNothing(nodes[0]))
                 {
-                    nodes[0].ParentNode.RemoveChild(nodes[0]);
+                    element = (XmlElement)nodes[0];
+                    if (i == names.Length - 1)
+                    {
+                        nodes[0].ParentNode.RemoveChild(nodes[0]);
+                    }
+                }
+                else
+                {
+                    return;
                 }
             }
+
+            document.Save(fileName);
         }
     }
 }
