@@ -202,7 +202,6 @@ namespace swftopdf
             }
 
             Text = "递入图片中...";
-            Enabled = true;
             Interaction.MsgBox("载入已经选择的图片完成", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "");
             ProgressBar1.Value = 0;
             try { Process.Start("explorer.exe", string.Concat("", fold.SelectedPath)); } catch (Win32Exception) { }
