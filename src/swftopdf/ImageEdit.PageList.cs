@@ -14,12 +14,12 @@ namespace swftopdf
         {
             Control control = (Control)panel;
             Panel current = (Panel)control.Parent;
-            return (CheckBox)current.Controls.Find(K2pYaAfpHarU488q4Bj(4972), true)[0];
+            return (CheckBox)current.Controls.Find(GetText(4972), true)[0];
         }
 
         CheckBox GetRadioButtonByPanel(ref Panel panel)
         {
-            return (CheckBox)panel.Controls.Find(K2pYaAfpHarU488q4Bj(4972), true)[0];
+            return (CheckBox)panel.Controls.Find(GetText(4972), true)[0];
         }
 
         ImageInfo GetImageInfoByPanel(ref object panel)
@@ -46,7 +46,7 @@ namespace swftopdf
                     pb = (Panel)enumerator.Current;
                     n = FlowLayoutPanel1.Controls.IndexOf(pb);
                     GetImageInfoByPanel(ref pb).PageIndex = n;
-                    var pageLabel = (Label)pb.Controls.Find(K2pYaAfpHarU488q4Bj(4992), true)[0];
+                    var pageLabel = (Label)pb.Controls.Find(GetText(4992), true)[0];
                     pageLabel.Text = string.Concat(checked(n + 1).ToString(), "");
                 }
             }
@@ -207,7 +207,7 @@ namespace swftopdf
             try { Process.Start("explorer.exe", string.Concat("", fold.SelectedPath)); } catch (Win32Exception) { }
         }
 
-        void ImageEdit_FormClosing1(object sender, FormClosingEventArgs e)
+        void ImageEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
             Module1.MImageList.Clear();
             foreach (Panel panel in FlowLayoutPanel1.Controls)

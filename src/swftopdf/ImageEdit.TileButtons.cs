@@ -18,7 +18,7 @@ namespace swftopdf
 			button = (global::System.Windows.Forms.Button)sender2;
 			ImageInfo curItem = imageInfo;
 			global::System.Windows.Forms.Panel panel = (global::System.Windows.Forms.Panel)button.Parent;
-			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find(K2pYaAfpHarU488q4Bj(4936), true)[0];
+			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find(GetText(4936), true)[0];
 			string buttonText = button.Text.ToString();
 			bool flag = Operators.CompareString(buttonText, "使用选中图片", false) == 0;
 			if (flag)

@@ -11,8 +11,8 @@ namespace swftopdf
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadImages()
 		{
-			SetLabelText(GetLabel2(this), K2pYaAfpHarU488q4Bj(4866) + Module1.MPageSize.Width.ToString() + K2pYaAfpHarU488q4Bj(4876) + Module1.MPageSize.Height.ToString());
-			SetLabelText(GetLabel3(this), GetArrangedElementCount(GetControls(GetFlowLayoutPanel1(this))).ToString() + K2pYaAfpHarU488q4Bj(4882));
+			SetLabelText(GetLabel2(this), GetText(4866) + Module1.MPageSize.Width.ToString() + GetText(4876) + Module1.MPageSize.Height.ToString());
+			SetLabelText(GetLabel3(this), GetArrangedElementCount(GetControls(GetFlowLayoutPanel1(this))).ToString() + GetText(4882));
 			// Input is switched off while panels are built and switched back on only after the
 			// last page has been added.
 			SetControlEnabled(this, false);
@@ -26,7 +26,7 @@ namespace swftopdf
 				// The counter is one-based so the progress text reads "1 of N" up to "N of N", and
 				// it matches the value given to the progress bar, whose maximum is the list count.
 				index = checked(index + 1);
-				SetFormText(this, K2pYaAfpHarU488q4Bj(4890) + index.ToString() + K2pYaAfpHarU488q4Bj(152) + Module1.MImageList.Count.ToString());
+				SetFormText(this, GetText(4890) + index.ToString() + GetText(152) + Module1.MImageList.Count.ToString());
 				SetProgressValue(GetProgressBar1(this), index);
 				AddControl(GetControls(GetFlowLayoutPanel1(this)), CreateImagePanel(ref info));
 				// Runs once per page so the window keeps redrawing and shows progress while a long
@@ -34,7 +34,7 @@ namespace swftopdf
 				ProcessPendingEvents();
 			}
 
-			SetFormText(this, K2pYaAfpHarU488q4Bj(4858));
+			SetFormText(this, GetText(4858));
 			SetControlEnabled(this, true);
 		}
 
@@ -44,7 +44,7 @@ namespace swftopdf
 			int count = 0;
 			// Clears the failed-page list before the scan so that panels from an earlier count are
 			// not listed twice.
-			ClearPanelList(FfIRk4513V);
+			ClearPanelList(ErrorPanels);
 			IEnumerator enumerator = (IEnumerator)GetControlsEnumerator(GetControls(GetFlowLayoutPanel1(this)));
 			try
 			{
@@ -56,7 +56,7 @@ namespace swftopdf
 					// never reassigned during enumeration.
 					if (GetImageInfoByPanel(ref checkedPanel).IsError)
 					{
-						FfIRk4513V.Add(panel);
+						ErrorPanels.Add(panel);
 						count = checked(count + 1);
 					}
 				}
@@ -75,7 +75,7 @@ namespace swftopdf
 			if (hasErrors)
 			{
 				SetControlVisible(GetErrorButton(this), true);
-				SetButtonText(GetErrorButton(this), K2pYaAfpHarU488q4Bj(4920) + count.ToString() + K2pYaAfpHarU488q4Bj(1898));
+				SetButtonText(GetErrorButton(this), GetText(4920) + count.ToString() + GetText(1898));
 			}
 			else
 			{
@@ -89,19 +89,19 @@ namespace swftopdf
 		{
 			// Does nothing until a scan has found at least one failed page; without this guard the
 			// wrap to 0 below would index an empty list.
-			if (FfIRk4513V.Count <= 0)
+			if (ErrorPanels.Count <= 0)
 			{
 				return;
 			}
 			// Steps the cursor forward and wraps to the first failed page after the last, so
 			// repeated clicks cycle through the failures. With three failed pages the cursor goes
 			// 0, 1, 2, 0.
-			OgdRXZevcp = checked(OgdRXZevcp + 1);
-			if (OgdRXZevcp >= FfIRk4513V.Count)
+			ErrorPanelIndex = checked(ErrorPanelIndex + 1);
+			if (ErrorPanelIndex >= ErrorPanels.Count)
 			{
-				OgdRXZevcp = 0;
+				ErrorPanelIndex = 0;
 			}
-			ScrollIntoView(GetFlowLayoutPanel1(this), FfIRk4513V[OgdRXZevcp]);
+			ScrollIntoView(GetFlowLayoutPanel1(this), ErrorPanels[ErrorPanelIndex]);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ namespace swftopdf
 			AddMouseDownHandler(panel, new MouseEventHandler(PictureBox1_MouseDown));
 
 			PictureBox picture = new PictureBox();
-			SetName(picture, K2pYaAfpHarU488q4Bj(4936));
+			SetName(picture, GetText(4936));
 			AddControl(GetControls(panel), picture);
 			SetSize(picture, new Size(150, 130));
 			SetSizeMode(picture, PictureBoxSizeMode.Zoom);
@@ -140,27 +140,27 @@ namespace swftopdf
 			SetButtonAutoSize(check, false);
 			SetSize(check, new Size(18, 18));
 			SetLocation(check, new Point(11, 11));
-			SetName(check, K2pYaAfpHarU488q4Bj(4972));
+			SetName(check, GetText(4972));
 			BringControlToFront(check);
 
 			Label label = new Label();
-			SetName(label, K2pYaAfpHarU488q4Bj(4992));
+			SetName(label, GetText(4992));
 			AddControl(GetControls(panel), label);
 			SetLabelAutoSize(label, false);
 			SetLabelTextAlign(label, ContentAlignment.MiddleCenter);
 			SetLocation(label, new Point(159, 13));
 			// PageIndex is zero-based, so the label shows it plus one; index 0 is displayed as
 			// page 1.
-			SetLabelText(label, checked(info.PageIndex + 1).ToString() + K2pYaAfpHarU488q4Bj(5026));
+			SetLabelText(label, checked(info.PageIndex + 1).ToString() + GetText(5026));
 			SetSize(label, new Size(46, 22));
 			SetControlCursor(label, GetHandCursor());
 			AddMouseDownHandler(label, new MouseEventHandler(PictureBox1_MouseDown));
 
 			Button button = new Button();
 			AddControl(GetControls(panel), button);
-			SetName(button, K2pYaAfpHarU488q4Bj(5032));
-			SetButtonText(button, K2pYaAfpHarU488q4Bj(5070));
-			SetControlTag(button, K2pYaAfpHarU488q4Bj(5078));
+			SetName(button, GetText(5032));
+			SetButtonText(button, GetText(5070));
+			SetControlTag(button, GetText(5078));
 			SetSize(button, new Size(44, 25));
 			SetLocation(button, new Point(161, 47));
 			// All three buttons share one click handler and carry different attached values, which
@@ -169,18 +169,18 @@ namespace swftopdf
 
 			button = new Button();
 			AddControl(GetControls(panel), button);
-			SetName(button, K2pYaAfpHarU488q4Bj(5094));
-			SetButtonText(button, K2pYaAfpHarU488q4Bj(2870));
-			SetControlTag(button, K2pYaAfpHarU488q4Bj(5134));
+			SetName(button, GetText(5094));
+			SetButtonText(button, GetText(2870));
+			SetControlTag(button, GetText(5134));
 			SetSize(button, new Size(44, 25));
 			SetLocation(button, new Point(161, 78));
 			AddControlClickHandler(button, new EventHandler(Button3_Click));
 
 			button = new Button();
 			AddControl(GetControls(panel), button);
-			SetName(button, K2pYaAfpHarU488q4Bj(2556));
-			SetButtonText(button, K2pYaAfpHarU488q4Bj(2854));
-			SetControlTag(button, K2pYaAfpHarU488q4Bj(5152));
+			SetName(button, GetText(2556));
+			SetButtonText(button, GetText(2854));
+			SetControlTag(button, GetText(5152));
 			SetSize(button, new Size(44, 25));
 			SetLocation(button, new Point(161, 109));
 			AddControlClickHandler(button, new EventHandler(Button3_Click));
