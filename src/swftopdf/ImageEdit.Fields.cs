@@ -27,9 +27,6 @@ namespace swftopdf
 		// The page picture last right-clicked, which the page menu acts on.
 		private PictureBox CurrentPictureBox;
 
-		// The page menu's handler names the page grid so.
-		private FlowLayoutPanel ThumbnailPanel { get { return FlowLayoutPanel1; } }
-
 		public ImageEdit()
 		{
 			InitializeComponent();
@@ -49,8 +46,8 @@ namespace swftopdf
 
 		// InitializeComponent names the controls by their place in the layout; they are the same
 		// controls as the readable properties that the rest of the dialog uses.
-		private Panel flpImage01 { get { return Panel2; } set { Panel2 = value; } }
-		private FlowLayoutPanel pnlImages { get { return FlowLayoutPanel1; } set { FlowLayoutPanel1 = value; } }
+		private Panel pnlImage01 { get { return Panel2; } set { Panel2 = value; } }
+		private FlowLayoutPanel flpImages { get { return FlowLayoutPanel1; } set { FlowLayoutPanel1 = value; } }
 		private CheckBox chkSelect { get { return CheckBox1; } set { CheckBox1 = value; } }
 		private Button btnCell1 { get { return Button3; } set { Button3 = value; } }
 		private Button btnCell2 { get { return Button2; } set { Button2 = value; } }

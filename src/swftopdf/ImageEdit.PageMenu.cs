@@ -15,7 +15,7 @@ namespace swftopdf {
         private void ImageMenuItem_Click(object sender, System.EventArgs args)
         {
             try { 
-	            int scrollValue = this.ThumbnailPanel.VerticalScroll.Value;
+	            int scrollValue = this.FlowLayoutPanel1.VerticalScroll.Value;
 	            System.Windows.Forms.PictureBox pictureBox = this.CurrentPictureBox;
 	            System.Windows.Forms.Panel pagePanel = (System.Windows.Forms.Panel)pictureBox.Parent;
 	            object boxObject = pictureBox;
@@ -266,18 +266,18 @@ namespace swftopdf {
 
 	            case "移到最前":
 			    {
-		            this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
+		            this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
 		            this.ReloadPageIndex();
 		            break;
 			    }
 
 	            case "上一页":
 			    {
-		            int pageIndex = this.ThumbnailPanel.Controls.GetChildIndex(pagePanel);
+		            int pageIndex = this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel);
 		            if (checked(pageIndex - 1) <= 0) {
-		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
+		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
 		            } else {
-		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(pageIndex - 1));
+		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(pageIndex - 1));
 		            }
 		            this.ReloadPageIndex();
 		            break;
@@ -285,12 +285,12 @@ namespace swftopdf {
 
 	            case "下一页":
 			    {
-		            int pageIndex = this.ThumbnailPanel.Controls.GetChildIndex(pagePanel);
-		            int lastIndex = checked(this.ThumbnailPanel.Controls.Count - 1);
+		            int pageIndex = this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel);
+		            int lastIndex = checked(this.FlowLayoutPanel1.Controls.Count - 1);
 		            if (checked(pageIndex + 1) >= lastIndex) {
-		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, lastIndex);
+		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, lastIndex);
 		            } else {
-		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(pageIndex + 1));
+		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(pageIndex + 1));
 		            }
 		            this.ReloadPageIndex();
 		            break;
@@ -298,20 +298,20 @@ namespace swftopdf {
 
 	            case "跳到":
 			    {
-		            int position = checked(this.ThumbnailPanel.Controls.GetChildIndex(pagePanel) + 1);
+		            int position = checked(this.FlowLayoutPanel1.Controls.GetChildIndex(pagePanel) + 1);
 		            string input = Interaction.InputBox("请输入新位置", "跳到", position.ToString(), -1, -1);
 		            if (!int.TryParse(input, out position)) {
 		                return;
 		            }
 		            position = checked(position - 1);
 		            if (position <= 0) {
-		                this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, 0);
+		                this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, 0);
 		            } else {
-		                int lastIndex = checked(this.ThumbnailPanel.Controls.Count - 1);
+		                int lastIndex = checked(this.FlowLayoutPanel1.Controls.Count - 1);
 		                if (position >= lastIndex) {
-		                    this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, lastIndex);
+		                    this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, lastIndex);
 		                } else {
-		                    this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, position);
+		                    this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, position);
 		                }
 		            }
 		            this.ReloadPageIndex();
@@ -320,7 +320,7 @@ namespace swftopdf {
 
 	            case "移到最后":
 			    {
-		            this.ThumbnailPanel.Controls.SetChildIndex(pagePanel, checked(this.ThumbnailPanel.Controls.Count - 1));
+		            this.FlowLayoutPanel1.Controls.SetChildIndex(pagePanel, checked(this.FlowLayoutPanel1.Controls.Count - 1));
 		            this.ReloadPageIndex();
 		            break;
 			    }
@@ -373,7 +373,7 @@ namespace swftopdf {
 		            break;
 
             }
-	            this.ThumbnailPanel.VerticalScroll.Value = scrollValue;
+	            this.FlowLayoutPanel1.VerticalScroll.Value = scrollValue;
             } catch (Exception ex) { 
 	            Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, "");
             }
