@@ -125,7 +125,7 @@ namespace swftopdf
 			this.generateThread.Start(fileName);
 		}
 
-		public void StartHandler(string[] VTemFile)
+		public void StartHandler(string[] files)
 		{
 			// Each run logs only its own page failures.
 			Module1.MError = "";
@@ -133,7 +133,6 @@ namespace swftopdf
 			{
 				Directory.CreateDirectory(Module1.MFileOuputDir);
 			}
-			string[] files = VTemFile;
 			// The default PDF name is the current time to the second; a custom name, when enabled
 			// and not blank, replaces it.
 			string pdfFile = Module1.MFileOuputDir + "\\" + DateAndTime.Now.ToString("yyyyMMddHHmmss") + ".pdf";
@@ -197,8 +196,8 @@ namespace swftopdf
 						// On a capture failure nothing is written to imagePath, so the page has no
 						// file until ErrorPageHandler writes one; the PDF loop skips pages whose
 						// file is missing.
-						bitmap = (Bitmap)My.Resources.Resources._Error;
-						thumbnail = (Bitmap)My.Resources.Resources._Error;
+						bitmap = My.Resources.Resources._Error;
+						thumbnail = My.Resources.Resources._Error;
 						isError = true;
 					}
 					bitmap.Dispose();
@@ -242,7 +241,7 @@ namespace swftopdf
 			Module1.MImageList.Sort();
 			// The PDF page size equals the capture size in points with zero margins, so each image
 			// fills one page.
-			iTextSharp.text.Rectangle rectangle = new iTextSharp.text.Rectangle((float)Module1.MPageSize.Width, (float)Module1.MPageSize.Height);
+			iTextSharp.text.Rectangle rectangle = new iTextSharp.text.Rectangle(Module1.MPageSize.Width, Module1.MPageSize.Height);
 			iTextSharp.text.Document document = new iTextSharp.text.Document(rectangle, 0f, 0f, 0f, 0f);
 			this.Invoke(invoker, new object[] { Module1.MImageList.Count, "GenerationPdf" });
 			// The output file is opened with FileMode.Create, so an existing PDF of the same name
@@ -305,7 +304,7 @@ namespace swftopdf
 		/// Re-renders every page flagged IsError and overwrites its snapshot at SourceImagePath;
 		/// the IsError flag itself is left set.
 		/// </summary>
-		public void ErrorPageHandler(ref Form1.HandlerInfo_ liao)
+		public void ErrorPageHandler(ref Form1.HandlerInfo_ invoker)
 		{
 			// Pauses one second and trims the working set, where the platform allows it, before the
 			// second round of browser instances.
@@ -323,7 +322,7 @@ namespace swftopdf
 			{
 				return;
 			}
-			this.Invoke(liao, new object[] { errorCount, "ErrorPage" });
+			this.Invoke(invoker, new object[] { errorCount, "ErrorPage" });
 			int done = 0;
 			foreach (ImageInfo info in Module1.MImageList)
 			{
@@ -363,7 +362,7 @@ namespace swftopdf
 					}
 					catch (Exception)
 					{
-						bitmap = (Bitmap)My.Resources.Resources._Error;
+						bitmap = My.Resources.Resources._Error;
 						System.Drawing.Image errorImage = My.Resources.Resources._Error;
 						// A page that fails again gets the error image saved at its path, so the
 						// PDF still gets a placeholder page for it.
@@ -378,7 +377,7 @@ namespace swftopdf
 				done++;
 				// Progress counts only retried pages, matching the maximum set by the "ErrorPage"
 				// message.
-				this.Invoke(liao, new object[] { done, "ShowMsg" });
+				this.Invoke(invoker, new object[] { done, "ShowMsg" });
 			}
 		}
 
@@ -456,11 +455,11 @@ namespace swftopdf
 			string[] fileNames = this.OpenFileDialog1.FileNames;
 			for (int num = 0; num < fileNames.Length; num++)
 			{
-				string text1 = fileNames[num];
-				if (!string.IsNullOrWhiteSpace(text1))
+				string fileName = fileNames[num];
+				if (!string.IsNullOrWhiteSpace(fileName))
 				{
 					ListViewItem item = new ListViewItem();
-					item.Text=(text1);
+					item.Text=(fileName);
 					this.ListView1.Items.Add(item);
 				}
 			}
@@ -512,13 +511,13 @@ namespace swftopdf
 			{
 				return;
 			}
-			int selectedIndex = this.ListView1.SelectedItems[0].Index;
-			string text1 = this.ListView1.Items[selectedIndex].Text;
+			int selectedRow = this.ListView1.SelectedItems[0].Index;
+			string selectedText = this.ListView1.Items[selectedRow].Text;
 			// Only the texts of the two rows are swapped; the items themselves stay in place.
-			this.ListView1.Items[selectedIndex].Text=(this.ListView1.Items[selectedIndex - 1].Text);
-			this.ListView1.Items[selectedIndex - 1].Text=(text1);
-			this.ListView1.Items[selectedIndex - 1].Selected=(true);
-			this.ListView1.EnsureVisible(selectedIndex - 1);
+			this.ListView1.Items[selectedRow].Text=(this.ListView1.Items[selectedRow - 1].Text);
+			this.ListView1.Items[selectedRow - 1].Text=(selectedText);
+			this.ListView1.Items[selectedRow - 1].Selected=(true);
+			this.ListView1.EnsureVisible(selectedRow - 1);
 		}
 
 		private void Button6_Click(object sender, EventArgs e)
@@ -532,12 +531,12 @@ namespace swftopdf
 			{
 				return;
 			}
-			int num = this.ListView1.SelectedItems[0].Index;
-			string text1 = this.ListView1.Items[num].Text;
-			this.ListView1.Items[num].Text=(this.ListView1.Items[num + 1].Text);
-			this.ListView1.Items[num + 1].Text=(text1);
-			this.ListView1.Items[num + 1].Selected=(true);
-			this.ListView1.EnsureVisible(num + 1);
+			int selectedRow = this.ListView1.SelectedItems[0].Index;
+			string selectedText = this.ListView1.Items[selectedRow].Text;
+			this.ListView1.Items[selectedRow].Text=(this.ListView1.Items[selectedRow + 1].Text);
+			this.ListView1.Items[selectedRow + 1].Text=(selectedText);
+			this.ListView1.Items[selectedRow + 1].Selected=(true);
+			this.ListView1.EnsureVisible(selectedRow + 1);
 		}
 
 		private void Timer1_Tick(object sender, EventArgs e)
