@@ -9,12 +9,11 @@ namespace swftopdf
 	{
 		internal virtual FlowLayoutPanel FlowLayoutPanel1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _FlowLayoutPanel1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				ControlEventHandler value2 = FlowLayoutPanel1_ControlAdded;
@@ -37,12 +36,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel1 = value;
@@ -51,12 +49,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel2
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel2;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel2 = value;
@@ -65,12 +62,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel3
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel3;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel3 = value;
@@ -79,12 +75,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel4
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel4;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel4 = value;
@@ -93,12 +88,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel5
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel5;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel5 = value;
@@ -107,12 +101,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel6
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel6;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel6 = value;
@@ -121,12 +114,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel7
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel7;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel7 = value;
@@ -135,12 +127,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel8
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel8;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel8 = value;
@@ -149,12 +140,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel9
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel9;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel9 = value;
@@ -163,12 +153,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel10
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel10;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel10 = value;
@@ -177,12 +166,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel11
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel11;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel11 = value;
@@ -191,12 +179,11 @@ namespace swftopdf
 
 		internal virtual Button Button1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Button1 = value;
@@ -205,12 +192,11 @@ namespace swftopdf
 
 		internal virtual Label Label1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Label1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Label1 = value;
@@ -219,12 +205,11 @@ namespace swftopdf
 
 		internal virtual PictureBox PictureBox1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _PictureBox1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_PictureBox1 = value;
@@ -233,12 +218,11 @@ namespace swftopdf
 
 		internal virtual Button Button2
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button2;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Button2 = value;
@@ -247,12 +231,11 @@ namespace swftopdf
 
 		internal virtual Button Button3
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button3;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Button3 = value;
@@ -261,12 +244,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel12
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel12;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel12 = value;
@@ -275,12 +257,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel13
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel13;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel13 = value;
@@ -289,12 +270,11 @@ namespace swftopdf
 
 		internal virtual Panel Panel14
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Panel14;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Panel14 = value;
@@ -303,12 +283,11 @@ namespace swftopdf
 
 		internal virtual CheckBox CheckBox1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _CheckBox1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_CheckBox1 = value;
@@ -317,12 +296,11 @@ namespace swftopdf
 
 		internal virtual Button Button4
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button4;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = Button4_Click;
@@ -342,12 +320,11 @@ namespace swftopdf
 
 		internal virtual Button Button5
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button5;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = Button5_Click;
@@ -367,12 +344,11 @@ namespace swftopdf
 
 		internal virtual Label Label2
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Label2;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Label2 = value;
@@ -381,12 +357,11 @@ namespace swftopdf
 
 		internal virtual Label Label3
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Label3;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_Label3 = value;
@@ -395,12 +370,11 @@ namespace swftopdf
 
 		internal virtual Button Button7
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button7;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = Button7_Click;
@@ -420,12 +394,11 @@ namespace swftopdf
 
 		internal virtual Button Button6
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button6;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = Button6_Click;
@@ -445,12 +418,11 @@ namespace swftopdf
 
 		internal virtual Button Button8
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _Button8;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler value2 = Button8_Click;
@@ -470,12 +442,11 @@ namespace swftopdf
 
 		internal virtual ContextMenuStrip ContextMenuStrip1
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
 				return _ContextMenuStrip1;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				_ContextMenuStrip1 = value;

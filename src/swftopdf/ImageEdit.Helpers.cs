@@ -12,702 +12,593 @@ namespace swftopdf
 	public partial class ImageEdit : global::System.Windows.Forms.Form
 	{
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetPageMoveMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).页面移动ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetImageExportMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片导出ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetRestoreOriginalMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).恢复原图ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddToolStripItems(object a, object b)
 		{
 			((ToolStripItemCollection)a).AddRange((ToolStripItem[])b);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetToolStripItemName(object a, object b)
 		{
 			((ToolStripItem)a).Name = (string)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetToolStripItemSize(object a, System.Drawing.Size b)
 		{
 			((ToolStripItem)a).Size = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetToolStripItemText(object a, object b)
 		{
 			((ToolStripItem)a).Text = (string)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDropDownItems(object a)
 		{
 			var returnValue = ((ToolStripDropDownItem)a).DropDownItems;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetFlipHorizontalMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).左右翻转ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetFlipVerticalMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).上下翻转ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetGrayscaleMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).黑白图片ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEmbossMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片浮雕ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetFogMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片雾化ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetSoftenMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片柔化ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetSharpenMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片锐化ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetInvertMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片反色ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetImageWatermarkMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).图片水印ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetTextWatermarkMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).文字水印ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetMoveFirstMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).移动首页ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetMoveUpMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).向上移动ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetMoveDownMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).向下移动ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetMoveLastMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).移动尾页ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetCustomPositionMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).自定位置ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetErrorButton(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button_Error;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetProgressBar1(object a)
 		{
 			var returnValue = ((ImageEdit)a).ProgressBar1;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton9(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button9;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton8(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button8;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton7(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button7;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton6(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button6;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetLabel3(object a)
 		{
 			var returnValue = ((ImageEdit)a).Label3;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetLabel2(object a)
 		{
 			var returnValue = ((ImageEdit)a).Label2;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton5(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button5;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetButton4(object a)
 		{
 			var returnValue = ((ImageEdit)a).Button4;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetToolTip1(object a)
 		{
 			var returnValue = ((ImageEdit)a).ToolTip1;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlToolTip(object a, object b, object c)
 		{
 			((ToolTip)a).SetToolTip((Control)b, (string)c);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExportOriginalMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).导出原始ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExportCurrentMenuItem(object a)
 		{
 			var returnValue = ((ImageEdit)a).导出当前ToolStripMenuItem;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetAutoScaleDimensions(object a, System.Drawing.SizeF b)
 		{
 			((ContainerControl)a).AutoScaleDimensions = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetAutoScaleMode(object a, System.Windows.Forms.AutoScaleMode b)
 		{
 			((ContainerControl)a).AutoScaleMode = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetClientSize(object a, System.Drawing.Size b)
 		{
 			((Form)a).ClientSize = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetFormBorderStyle(object a, System.Windows.Forms.FormBorderStyle b)
 		{
 			((Form)a).FormBorderStyle = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetMaximizeBox(object a, bool b)
 		{
 			((Form)a).MaximizeBox = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetMinimizeBox(object a, bool b)
 		{
 			((Form)a).MinimizeBox = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlName(object a, object b)
 		{
 			((Control)a).Name = (string)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetShowIcon(object a, bool b)
 		{
 			((Form)a).ShowIcon = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetShowInTaskbar(object a, bool b)
 		{
 			((Form)a).ShowInTaskbar = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetStartPosition(object a, System.Windows.Forms.FormStartPosition b)
 		{
 			((Form)a).StartPosition = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetFormText(object a, object b)
 		{
 			((Form)a).Text = (string)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ResumeChildLayout(object a, bool b)
 		{
 			((Control)a).ResumeLayout(b);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void EndComponentInit(object a)
 		{
 			((ISupportInitialize)a).EndInit();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ResumeOwnLayout(object a, bool b)
 		{
 			((Control)a).ResumeLayout(b);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveControlAddedHandler(object a, object b)
 		{
 			((Control)a).ControlAdded -= (ControlEventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveControlRemovedHandler(object a, object b)
 		{
 			((Control)a).ControlRemoved -= (ControlEventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddControlAddedHandler(object a, object b)
 		{
 			((Control)a).ControlAdded += (ControlEventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddControlRemovedHandler(object a, object b)
 		{
 			((Control)a).ControlRemoved += (ControlEventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveControlClickHandler(object a, object b)
 		{
 			((Control)a).Click -= (EventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddControlClickHandler(object a, object b)
 		{
 			((Control)a).Click += (EventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveToolStripItemClickHandler(object a, object b)
 		{
 			((ToolStripItem)a).Click -= (EventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddToolStripItemClickHandler(object a, object b)
 		{
 			((ToolStripItem)a).Click += (EventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlChildIndex(object a, object b, int c)
 		{
 			((Control.ControlCollection)a).SetChildIndex((Control)b, c);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ClearControls(object a)
 		{
 			((Control.ControlCollection)a).Clear();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlVisible(object a, bool b)
 		{
 			((Control)a).Visible = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ConcatFour(object a, object b, object c, object d)
 		{
 			return string.Concat((string)a, (string)b, (string)c, (string)d);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetArrangedElementCount(object a)
 		{
 			var returnValue = ((System.Windows.Forms.Layout.ArrangedElementCollection)a).Count;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ConcatTwo(object a, object b)
 		{
 			return string.Concat((string)a, (string)b);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlEnabled(object a, bool b)
 		{
 			((Control)a).Enabled = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ShowControl(object a)
 		{
 			((Control)a).Show();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetImageInfoCount(object a)
 		{
 			var returnValue = ((System.Collections.Generic.List<ImageInfo>)a).Count;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetProgressMaximum(object a, int b)
 		{
 			((ProgressBar)a).Maximum = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetProgressValue(object a, int b)
 		{
 			((ProgressBar)a).Value = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ProcessPendingEvents()
 		{
 			Application.DoEvents();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetSourceControl(object a)
 		{
 			var returnValue = ((ContextMenuStrip)a).SourceControl;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetToolStripItemTag(object a, object b)
 		{
 			((ToolStripItem)a).Tag = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ClearPanelList(object a)
 		{
 			((System.Collections.Generic.List<Panel>)a).Clear();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetControlsEnumerator(object a)
 		{
 			var returnValue = ((Control.ControlCollection)a).GetEnumerator();
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnumeratorCurrent(object a)
 		{
 			var returnValue = ((System.Collections.IEnumerator)a).Current;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetErrorImage()
 		{
 			return global::swftopdf.My.Resources.Resources._Error;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool MoveEnumeratorNext(object a)
 		{
 			var returnValue = ((System.Collections.IEnumerator)a).MoveNext();
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object ConcatThree(object a, object b, object c)
 		{
 			return string.Concat((string)a, (string)b, (string)c);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetPanelCount(object a)
 		{
 			var returnValue = ((System.Collections.Generic.List<Panel>)a).Count;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ScrollIntoView(object a, object b)
 		{
 			((ScrollableControl)a).ScrollControlIntoView((Control)b);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CloseForm(object a)
 		{
 			((Form)a).Close();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlTag(object a, object b)
 		{
 			((Control)a).Tag = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetHandCursor()
 		{
 			var returnValue = Cursors.Hand;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetControlCursor(object a, object b)
 		{
 			((Control)a).Cursor = (System.Windows.Forms.Cursor)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddMouseDownHandler(object a, object b)
 		{
 			((Control)a).MouseDown += (MouseEventHandler)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetCheckBoxAppearance(object a, System.Windows.Forms.Appearance b)
 		{
 			((CheckBox)a).Appearance = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetButtonAutoSize(object a, bool b)
 		{
 			((ButtonBase)a).AutoSize = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void BringControlToFront(object a)
 		{
 			((Control)a).BringToFront();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetLabelAutoSize(object a, bool b)
 		{
 			((Label)a).AutoSize = b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetControlParent(object a)
 		{
 			var returnValue = ((Control)a).Parent;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object FindControls(object a, object b, bool c)
 		{
 			var returnValue = ((Control.ControlCollection)a).Find((string)b, c);
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetControlTag(object a)
 		{
 			var returnValue = ((Control)a).Tag;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int CompareStrings(object a, object b, bool c)
 		{
 			var returnValue = Operators.CompareString((string)a, (string)b, c);
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static System.Windows.Forms.DialogResult ShowFormDialog(object a)
 		{
 			var returnValue = ((Form)a).ShowDialog();
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool IsNothing(object a)
 		{
 			return Information.IsNothing(a);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetProjectError(object a)
 		{
 			ProjectData.SetProjectError((global::System.Exception)a);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExceptionMessage(object a)
 		{
 			var returnValue = ((global::System.Exception)a).Message;
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static MsgBoxResult ShowMessageBox(object a, MsgBoxStyle b, object c)
 		{
 			return Interaction.MsgBox(a, b, c);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ClearProjectError()
 		{
 			ProjectData.ClearProjectError();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetFileDialogFilter(object a, object b)
 		{
 			((FileDialog)a).Filter = (string)b;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static System.Windows.Forms.DialogResult ShowCommonDialog(object a)
 		{
 			var returnValue = ((CommonDialog)a).ShowDialog();
 			return returnValue;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetTempPath()
 		{
 			return Path.GetTempPath();
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static DateTime GetNow()
 		{
 			return DateAndTime.Now;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool DirectoryExists(object a)
 		{
 			return Directory.Exists((string)a);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object CreateDirectory(object a)
 		{
 			return Directory.CreateDirectory((string)a);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDialogFileName(object a)
 		{
 			return ((FileDialog)a).FileName;
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void MakeThumbnail(object a, object b, int width, int height, object c)
 		{
 			global::swftopdf.Lh.Image.ImageClass.MakeThumbnail((string)a, (string)b, width, height, (string)c);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object LoadImageFromFile(object a)
 		{
 			var returnValue = System.Drawing.Image.FromFile((string)a);

@@ -11,7 +11,6 @@ namespace swftopdf {
     
     public partial class ImageEdit : System.Windows.Forms.Form
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ImageMenuItem_Click(object sender, System.EventArgs args)
         {
             try { 

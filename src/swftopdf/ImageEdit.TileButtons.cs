@@ -9,7 +9,6 @@ namespace swftopdf
 {
 	public partial class ImageEdit : global::System.Windows.Forms.Form
 	{
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Button3_Click(object sender, global::System.EventArgs e)
 		{
 			global::System.Windows.Forms.Button button = (global::System.Windows.Forms.Button)sender;
@@ -96,7 +95,6 @@ namespace swftopdf
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void PictureBox1_MouseDown(object sender, global::System.Windows.Forms.MouseEventArgs e)
 		{
 			bool flag = e.Button == global::System.Windows.Forms.MouseButtons.Right;
@@ -123,7 +121,6 @@ namespace swftopdf
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private global::System.Windows.Forms.ContextMenuStrip CreateContextMenu()
 		{
 			global::System.Windows.Forms.ContextMenuStrip contextMenuStrip = new global::System.Windows.Forms.ContextMenuStrip();

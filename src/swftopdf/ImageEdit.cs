@@ -8,7 +8,6 @@ namespace swftopdf
 {
 	public partial class ImageEdit : Form
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadImages()
 		{
 			SetLabelText(GetLabel2(this), GetText(4866) + Module1.MPageSize.Width.ToString() + GetText(4876) + Module1.MPageSize.Height.ToString());
@@ -38,7 +37,6 @@ namespace swftopdf
 			SetControlEnabled(this, true);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int CountErrorImages()
 		{
 			int count = 0;
@@ -84,7 +82,6 @@ namespace swftopdf
 			return count;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void NextErrorButton_Click(object sender, EventArgs e)
 		{
 			// Does nothing until a scan has found at least one failed page; without this guard the
@@ -104,13 +101,11 @@ namespace swftopdf
 			ScrollIntoView(GetFlowLayoutPanel1(this), ErrorPanels[ErrorPanelIndex]);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Button9_Click(object sender, EventArgs e)
 		{
 			CloseForm(this);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private Panel CreateImagePanel(ref ImageInfo info)
 		{
 			Panel panel = new Panel();

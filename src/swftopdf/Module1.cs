@@ -48,7 +48,6 @@ namespace swftopdf
 		/// The static constructor runs once, before any member of Module1 is first used, so these
 		/// are the starting values.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		static Module1()
 		{
 			Module1.MVersion = "VERSION_PLACEHOLDER";

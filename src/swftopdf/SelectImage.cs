@@ -160,7 +160,6 @@ public class SelectImage : Form
     public Image VSelectImage;
     public string VSelectImagePath;
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
         try
@@ -177,7 +176,6 @@ public class SelectImage : Form
 
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [System.Diagnostics.DebuggerStepThrough()]
     private void InitializeComponent()
     {
@@ -306,13 +304,11 @@ public class SelectImage : Form
 
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void SelectImage_Load(object sender, EventArgs e)
     {
 
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public SelectImage(string SwfFilePath) : base()
     {
         global::cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.XxZFmJ0zMIcGS();
@@ -330,7 +326,6 @@ public class SelectImage : Form
         WebBrowser1.Size = new Size(Module1.MPageSize.Width, Module1.MPageSize.Height);
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void Button1_Click(object sender, EventArgs e)
     {
         var OpenFileDialog1 = new OpenFileDialog();
@@ -344,7 +339,6 @@ public class SelectImage : Form
         }
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void Button2_Click(object sender, EventArgs e)
     {
         Stream Stream1 = null;
@@ -421,7 +415,6 @@ public class SelectImage : Form
 
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void Button3_Click(object sender, EventArgs e)
     {
         // Confirming returns what the preview shows. With no snapshot taken, that is still the
@@ -430,7 +423,6 @@ public class SelectImage : Form
         Close();
     }
 
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void SelectImage_Shown(object sender, EventArgs e)
     {
         // Navigation happens on Shown rather than in the constructor, so the page loads into a

@@ -75,7 +75,6 @@ namespace swftopdf
       /// </summary>
       private bool _updateTextBoxes;
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public s_生成大小()
       {
          // Load is hooked before InitializeComponent so the stored sizes replace the designer
@@ -87,7 +86,6 @@ namespace swftopdf
          InitializeComponent();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       [global::System.Diagnostics.DebuggerNonUserCode()]
       protected override void Dispose(bool disposing)
       {
@@ -105,7 +103,6 @@ namespace swftopdf
          }
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       [global::System.Diagnostics.DebuggerStepThrough()]
       private void InitializeComponent()
       {
@@ -244,14 +241,13 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.TrackBar TrackBar1
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _TrackBar1;
          }
          // When the control is replaced, the setter moves the Scroll handler from the old instance
          // to the new one, so a slider never keeps a stale subscription or ends up with two.
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             // A new delegate for the same method and target compares equal, so the -= here removes
@@ -272,12 +268,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.TrackBar TrackBar2
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _TrackBar2;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(TrackBar2_Scroll);
@@ -296,12 +291,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.GroupBox GroupBox1
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _GroupBox1;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             _GroupBox1 = value;
@@ -310,12 +304,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Label Label_heiht
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Label_heiht;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             _Label_heiht = value;
@@ -324,12 +317,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Label Label1_wiht
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Label1_wiht;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             _Label1_wiht = value;
@@ -338,12 +330,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Label Label3
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Label3;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Label3_Click);
@@ -362,12 +353,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Button Button1
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Button1;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Button1_Click);
@@ -386,12 +376,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Button Button2
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Button2;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Button2_Click);
@@ -410,12 +399,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Button Button3
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Button3;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Button3_Click);
@@ -434,12 +422,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Button Button4
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Button4;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Button4_Click);
@@ -458,12 +445,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.Button Button5
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _Button5;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(Button5_Click);
@@ -482,12 +468,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.TextBox TextBox_Height
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _TextBox_Height;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             // TextChanged is rewired here for the same reason as the slider setters: the handler
@@ -508,12 +493,11 @@ namespace swftopdf
 
       internal virtual global::System.Windows.Forms.TextBox TextBox_With
       {
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
          get
          {
             return _TextBox_With;
          }
-         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
          set
          {
             global::System.EventHandler handler = new global::System.EventHandler(TextBox_With_TextChanged);
@@ -530,7 +514,6 @@ namespace swftopdf
          }
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void TrackBar1_Scroll(object sender, global::System.EventArgs e)
       {
          // The global size is written on every Scroll tick, so other code reading
@@ -547,7 +530,6 @@ namespace swftopdf
          }
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void TrackBar2_Scroll(object sender, global::System.EventArgs e)
       {
          Module1.MPageSize.Height = TrackBar2.Value;
@@ -560,7 +542,6 @@ namespace swftopdf
          }
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void s_生成大小_Load(object sender, global::System.EventArgs e)
       {
          try
@@ -593,7 +574,6 @@ namespace swftopdf
          inti();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Button5_Click(object sender, global::System.EventArgs e)
       {
          // Both values are persisted as decimal strings under the same keys that Load reads, so
@@ -607,7 +587,6 @@ namespace swftopdf
          Close();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Button1_Click(object sender, global::System.EventArgs e)
       {
          // Preset: the slider Value setter does not raise Scroll, so inti is called to push the
@@ -617,7 +596,6 @@ namespace swftopdf
          inti();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Button3_Click(object sender, global::System.EventArgs e)
       {
          // Preset 2480 x 3508, applied the same way as the other presets.
@@ -626,7 +604,6 @@ namespace swftopdf
          inti();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Button2_Click(object sender, global::System.EventArgs e)
       {
          TrackBar1.Value = 1027;
@@ -634,7 +611,6 @@ namespace swftopdf
          inti();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Button4_Click(object sender, global::System.EventArgs e)
       {
          TrackBar1.Value = 2980;
@@ -642,7 +618,6 @@ namespace swftopdf
          inti();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public void inti()
       {
          Module1.MPageSize.Width = TrackBar1.Value;
@@ -651,12 +626,10 @@ namespace swftopdf
          Label_heiht.Text = "height:" + Module1.MPageSize.Height.ToString();
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void Label3_Click(object sender, global::System.EventArgs e)
       {
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void TextBox_With_TextChanged(object sender, global::System.EventArgs e)
       {
          // This returns while a Scroll handler is echoing the slider value into this box.
@@ -706,7 +679,6 @@ namespace swftopdf
          _updateTextBoxes = true;
       }
 
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       private void TextBox_Height_TextChanged(object sender, global::System.EventArgs e)
       {
          if (!_acceptTextInput)

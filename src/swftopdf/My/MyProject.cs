@@ -25,7 +25,6 @@ namespace swftopdf.My {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Computer")]
         internal static MyComputer Computer {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Each of these properties goes through its own provider, so every value is
                 // created lazily once per thread and reused on later reads from the same thread.
@@ -36,7 +35,6 @@ namespace swftopdf.My {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Application")]
         internal static MyApplication Application {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return m_AppObjectProvider.GetInstance;
             }
@@ -45,7 +43,6 @@ namespace swftopdf.My {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.User")]
         internal static global::Microsoft.VisualBasic.ApplicationServices.User User {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // The User instance is also per thread, so identity state set on one thread does
                 // not show up on another.
@@ -56,7 +53,6 @@ namespace swftopdf.My {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Forms")]
         internal static MyProject.MyForms Forms {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return m_MyFormsObjectProvider.GetInstance;
             }
@@ -65,7 +61,6 @@ namespace swftopdf.My {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.WebServices")]
         internal static MyProject.MyWebServices WebServices {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return m_MyWebServicesObjectProvider.GetInstance;
             }
@@ -103,7 +98,6 @@ namespace swftopdf.My {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public s_生成大小 m_s_生成大小;
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private void Dispose__Instance__<T>(ref T instance) where T : global::System.Windows.Forms.Form {
                 // The form is disposed before the reference is cleared. The caller must not pass a
@@ -113,14 +107,12 @@ namespace swftopdf.My {
                 instance = default(T);
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public MyForms() {
                 InitializeInstance(this);
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
                 // GetObjectValue is applied to the argument before the base comparison, so a boxed
@@ -129,13 +121,11 @@ namespace swftopdf.My {
                 return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override int GetHashCode() {
                 return base.GetHashCode();
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             internal new global::System.Type GetType() {
                 // This hides object.GetType within the assembly and always reports MyForms, even
@@ -144,7 +134,6 @@ namespace swftopdf.My {
                 return typeof(MyForms);
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override string ToString() {
                 return base.ToString();
@@ -152,7 +141,6 @@ namespace swftopdf.My {
 
             public About About {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     // The result is stored back because Create__Instance__ returns a new form when
                     // the field is null and the existing one otherwise. Every read therefore goes
@@ -162,7 +150,6 @@ namespace swftopdf.My {
                     return m_About;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     // Assigning the current instance back to the property does nothing. This check
                     // must come first, so that setting null when the field is already null returns
@@ -185,13 +172,11 @@ namespace swftopdf.My {
 
             public Form1 Form1 {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     m_Form1 = Create__Instance__(m_Form1);
                     return m_Form1;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     if (ReferenceEquals(value, m_Form1)) {
                         return;
@@ -205,13 +190,11 @@ namespace swftopdf.My {
 
             public ImageEdit ImageEdit {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     m_ImageEdit = Create__Instance__(m_ImageEdit);
                     return m_ImageEdit;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     if (ReferenceEquals(value, m_ImageEdit)) {
                         return;
@@ -225,13 +208,11 @@ namespace swftopdf.My {
 
             public Ment Ment {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     m_Ment = Create__Instance__(m_Ment);
                     return m_Ment;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     if (ReferenceEquals(value, m_Ment)) {
                         return;
@@ -245,13 +226,11 @@ namespace swftopdf.My {
 
             public NetRegister NetRegister {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     m_NetRegister = Create__Instance__(m_NetRegister);
                     return m_NetRegister;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     if (ReferenceEquals(value, m_NetRegister)) {
                         return;
@@ -265,13 +244,11 @@ namespace swftopdf.My {
 
             public s_生成大小 s_生成大小 {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     m_s_生成大小 = Create__Instance__(m_s_生成大小);
                     return m_s_生成大小;
                 }
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
                     if (ReferenceEquals(value, m_s_生成大小)) {
                         return;
@@ -283,7 +260,6 @@ namespace swftopdf.My {
                 }
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal static object GetString(int id) {
                 // The exception text for the setters is looked up by id through this method
                 // instead of being written inline.
@@ -298,28 +274,24 @@ namespace swftopdf.My {
         [global::Microsoft.VisualBasic.MyGroupCollectionAttribute("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
         internal sealed partial class MyWebServices {
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o) {
                 return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override int GetHashCode() {
                 return base.GetHashCode();
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             internal new global::System.Type GetType() {
                 return typeof(MyWebServices);
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override string ToString() {
@@ -327,7 +299,6 @@ namespace swftopdf.My {
             }
 
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private static T Create__Instance__<T>(T instance) where T : new() {
                 T object_instance;
                 if (ReferenceEquals(instance, null)) {
@@ -339,12 +310,10 @@ namespace swftopdf.My {
             }
 
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void Dispose__Instance__<T>(ref T instance) {
                 instance = default(T);
             }
 
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public MyWebServices() {
@@ -374,7 +343,6 @@ namespace swftopdf.My {
             /// </summary>
             internal T GetInstance {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     // ReferenceEquals is used so the null test holds for any T without relying on
                     // an overloaded equality operator.
@@ -386,7 +354,6 @@ namespace swftopdf.My {
             }
 
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public ThreadSafeObjectProvider() {
             }
