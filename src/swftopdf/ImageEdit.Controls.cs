@@ -16,20 +16,20 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				ControlEventHandler value2 = FlowLayoutPanel1_ControlAdded;
-				ControlEventHandler value3 = FlowLayoutPanel1_ControlRemoved;
+				ControlEventHandler addedHandler = FlowLayoutPanel1_ControlAdded;
+				ControlEventHandler removedHandler = FlowLayoutPanel1_ControlRemoved;
 				FlowLayoutPanel flowLayoutPanel = _FlowLayoutPanel1;
 				if (flowLayoutPanel != null)
 				{
-					flowLayoutPanel.ControlAdded -= value2;
-					flowLayoutPanel.ControlRemoved -= value3;
+					flowLayoutPanel.ControlAdded -= addedHandler;
+					flowLayoutPanel.ControlRemoved -= removedHandler;
 				}
 				_FlowLayoutPanel1 = value;
 				flowLayoutPanel = _FlowLayoutPanel1;
 				if (flowLayoutPanel != null)
 				{
-					flowLayoutPanel.ControlAdded += value2;
-					flowLayoutPanel.ControlRemoved += value3;
+					flowLayoutPanel.ControlAdded += addedHandler;
+					flowLayoutPanel.ControlRemoved += removedHandler;
 				}
 			}
 		}
@@ -303,17 +303,17 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button4_Click;
+				EventHandler handler = Button4_Click;
 				Button button = _Button4;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= handler;
 				}
 				_Button4 = value;
 				button = _Button4;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += handler;
 				}
 			}
 		}
@@ -327,17 +327,17 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button5_Click;
+				EventHandler handler = Button5_Click;
 				Button button = _Button5;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= handler;
 				}
 				_Button5 = value;
 				button = _Button5;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += handler;
 				}
 			}
 		}
@@ -377,17 +377,17 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button7_Click;
+				EventHandler handler = Button7_Click;
 				Button button = _Button7;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= handler;
 				}
 				_Button7 = value;
 				button = _Button7;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += handler;
 				}
 			}
 		}
@@ -401,17 +401,17 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button6_Click;
+				EventHandler handler = Button6_Click;
 				Button button = _Button6;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= handler;
 				}
 				_Button6 = value;
 				button = _Button6;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += handler;
 				}
 			}
 		}
@@ -425,17 +425,17 @@ namespace swftopdf
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button8_Click;
+				EventHandler handler = Button8_Click;
 				Button button = _Button8;
 				if (button != null)
 				{
-					button.Click -= value2;
+					button.Click -= handler;
 				}
 				_Button8 = value;
 				button = _Button8;
 				if (button != null)
 				{
-					button.Click += value2;
+					button.Click += handler;
 				}
 			}
 		}

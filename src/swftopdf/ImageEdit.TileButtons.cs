@@ -12,20 +12,17 @@ namespace swftopdf
 		private void Button3_Click(object sender, global::System.EventArgs e)
 		{
 			global::System.Windows.Forms.Button button = (global::System.Windows.Forms.Button)sender;
-			object sender2 = button;
-			ImageInfo imageInfo = this.GetImageInfoByPanel(ref sender2);
-			button = (global::System.Windows.Forms.Button)sender2;
-			ImageInfo curItem = imageInfo;
+			object buttonObject = button;
+			ImageInfo curItem = this.GetImageInfoByPanel(ref buttonObject);
+			button = (global::System.Windows.Forms.Button)buttonObject;
 			global::System.Windows.Forms.Panel panel = (global::System.Windows.Forms.Panel)button.Parent;
 			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find(GetText(4936), true)[0];
 			string buttonText = button.Text.ToString();
-			bool flag = Operators.CompareString(buttonText, "使用选中图片", false) == 0;
-			if (flag)
+			if (Operators.CompareString(buttonText, "使用选中图片", false) == 0)
 			{
 				SelectImage selectImage = new SelectImage(curItem.SourceSwfFile);
 				selectImage.ShowDialog();
-				bool flag2 = !Information.IsNothing(selectImage.VSelectImage);
-				if (flag2)
+				if (!Information.IsNothing(selectImage.VSelectImage))
 				{
 					try
 					{
@@ -33,11 +30,10 @@ namespace swftopdf
 						curItem.WordImagePath = selectImage.VSelectImagePath;
 						pictureBox.Image = curItem.WordImage;
 					}
-					catch (global::System.Exception ex3)
+					catch (global::System.Exception ex)
 					{
-						ProjectData.SetProjectError(ex3);
-						global::System.Exception ex4 = ex3;
-						Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex4), MsgBoxStyle.OkCancel, "");
+						ProjectData.SetProjectError(ex);
+						Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex), MsgBoxStyle.OkCancel, "");
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -45,21 +41,18 @@ namespace swftopdf
 			}
 			else
 			{
-				bool flag3 = Operators.CompareString(buttonText, "插入", false) == 0;
-				if (flag3)
+				if (Operators.CompareString(buttonText, "插入", false) == 0)
 				{
 					global::System.Windows.Forms.OpenFileDialog openFileDialog = new global::System.Windows.Forms.OpenFileDialog();
 					openFileDialog.Filter = "图片文件|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
-					bool flag4 = openFileDialog.ShowDialog() != global::System.Windows.Forms.DialogResult.OK;
-					if (!flag4)
+					if (openFileDialog.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
 					{
 						try
 						{
 							string text = "";
 							DateTime now = DateTime.Now;
 							text = global::swftopdf.Module1.TempFolder + now.ToString("yyyyMMddHHmmss");
-							bool flag5 = !Directory.Exists(text);
-							if (flag5)
+							if (!Directory.Exists(text))
 							{
 								Directory.CreateDirectory(text);
 							}
@@ -75,16 +68,14 @@ namespace swftopdf
 						catch (global::System.Exception ex)
 						{
 							ProjectData.SetProjectError(ex);
-							global::System.Exception ex2 = ex;
-							Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex2), MsgBoxStyle.OkCancel, "");
+							Interaction.MsgBox("发生错误:" + global::swftopdf.Module1.GetExceptionDetailInfo(ex), MsgBoxStyle.OkCancel, "");
 							ProjectData.ClearProjectError();
 						}
 					}
 				}
 				else
 				{
-					bool flag6 = Operators.CompareString(buttonText, "使用原比例", false) == 0;
-					if (flag6)
+					if (Operators.CompareString(buttonText, "使用原比例", false) == 0)
 					{
 						int scrollValue = this.FlowLayoutPanel1.VerticalScroll.Value;
 						this.FlowLayoutPanel1.Controls.Remove(panel);
@@ -97,19 +88,16 @@ namespace swftopdf
 
 		private void PictureBox1_MouseDown(object sender, global::System.Windows.Forms.MouseEventArgs e)
 		{
-			bool flag = e.Button == global::System.Windows.Forms.MouseButtons.Right;
-			if (flag)
+			if (e.Button == global::System.Windows.Forms.MouseButtons.Right)
 			{
 				this.CurrentPictureBox = (global::System.Windows.Forms.PictureBox)sender;
 			}
 			else
 			{
-				bool flag2 = e.Button == global::System.Windows.Forms.MouseButtons.Left;
-				if (flag2)
+				if (e.Button == global::System.Windows.Forms.MouseButtons.Left)
 				{
 					global::System.Windows.Forms.CheckBox checkBox = this.GetRadioButtonByPanel(ref sender);
-					bool isChecked = checkBox.Checked;
-					if (isChecked)
+					if (checkBox.Checked)
 					{
 						checkBox.Checked = false;
 					}
