@@ -36,18 +36,18 @@ namespace swftopdf
 
         void ReloadPageIndex()
         {
-            var pb = default(Panel);
+            var panel = default(Panel);
             int n = default;
             var enumerator = FlowLayoutPanel1.Controls.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    pb = (Panel)enumerator.Current;
-                    n = FlowLayoutPanel1.Controls.IndexOf(pb);
-                    GetImageInfoByPanel(ref pb).PageIndex = n;
-                    var pageLabel = (Label)pb.Controls.Find(GetText(4992), true)[0];
-                    pageLabel.Text = string.Concat(checked(n + 1).ToString(), "");
+                    panel = (Panel)enumerator.Current;
+                    n = FlowLayoutPanel1.Controls.IndexOf(panel);
+                    GetImageInfoByPanel(ref panel).PageIndex = n;
+                    var pageLabel = (Label)panel.Controls.Find(GetText(4992), true)[0];
+                    pageLabel.Text = checked(n + 1).ToString();
                 }
             }
             finally
@@ -61,12 +61,12 @@ namespace swftopdf
 
         void FlowLayoutPanel1_ControlAdded(object sender, ControlEventArgs e)
         {
-            Label3.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+            Label3.Text = FlowLayoutPanel1.Controls.Count.ToString();
         }
 
         void FlowLayoutPanel1_ControlRemoved(object sender, ControlEventArgs e)
         {
-            Label3.Text = string.Concat(FlowLayoutPanel1.Controls.Count.ToString(), "");
+            Label3.Text = FlowLayoutPanel1.Controls.Count.ToString();
         }
 
         void Button4_Click(object sender, EventArgs e)
@@ -168,9 +168,9 @@ namespace swftopdf
             if (n <= 0)
                 return;
 
-            var fold = new FolderBrowserDialog();
-            fold.ShowNewFolderButton = true;
-            if (fold.ShowDialog() != DialogResult.OK)
+            var folderDialog = new FolderBrowserDialog();
+            folderDialog.ShowNewFolderButton = true;
+            if (folderDialog.ShowDialog() != DialogResult.OK)
                 return;
 
             Enabled = false;
@@ -187,7 +187,7 @@ namespace swftopdf
                     {
                         saved = checked(saved + 1);
                         ProgressBar1.Value = saved;
-                        GetImageInfoByPanel(ref panel).WordImage.Save(Path.Combine(fold.SelectedPath, GetImageInfoByPanel(ref panel).PageIndex.ToString() + ".png"), ImageFormat.Png);
+                        GetImageInfoByPanel(ref panel).WordImage.Save(Path.Combine(folderDialog.SelectedPath, GetImageInfoByPanel(ref panel).PageIndex.ToString() + ".png"), ImageFormat.Png);
                     }
                 }
             }
@@ -204,7 +204,7 @@ namespace swftopdf
             Text = "递入图片中...";
             Interaction.MsgBox("载入已经选择的图片完成", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "");
             ProgressBar1.Value = 0;
-            try { Process.Start("explorer.exe", string.Concat("", fold.SelectedPath)); } catch (Win32Exception) { }
+            try { Process.Start("explorer.exe", folderDialog.SelectedPath); } catch (Win32Exception) { }
         }
 
         void ImageEdit_FormClosing(object sender, FormClosingEventArgs e)
@@ -224,10 +224,10 @@ namespace swftopdf
                 return;
             }
 
-            var b = new ImageInfo();
-            b.SourceImage = Clipboard.GetImage();
-            b.WordImage = Clipboard.GetImage();
-            FlowLayoutPanel1.Controls.Add(CreateImagePanel(ref b));
+            var pastedPage = new ImageInfo();
+            pastedPage.SourceImage = Clipboard.GetImage();
+            pastedPage.WordImage = Clipboard.GetImage();
+            FlowLayoutPanel1.Controls.Add(CreateImagePanel(ref pastedPage));
             FlowLayoutPanel1.ScrollControlIntoView(FlowLayoutPanel1.Controls[checked(FlowLayoutPanel1.Controls.Count - 1)]);
             ReloadPageIndex();
         }

@@ -69,8 +69,7 @@ namespace swftopdf
 
 			// The failure notice is shown only when at least one page failed, and it is hidden
 			// again when a later count finds none.
-			bool hasErrors = count > 0;
-			if (hasErrors)
+			if (count > 0)
 			{
 				SetControlVisible(GetErrorButton(this), true);
 				SetButtonText(GetErrorButton(this), GetText(4920) + count.ToString() + GetText(1898));
