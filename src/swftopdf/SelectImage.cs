@@ -21,8 +21,7 @@ public class SelectImage : Form
     private WebBrowser _WebBrowser1;
     internal virtual WebBrowser WebBrowser1 {
         get {
-            WebBrowser browser = _WebBrowser1;
-            return browser;
+            return _WebBrowser1;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -32,8 +31,7 @@ public class SelectImage : Form
     private TextBox _TextBox1;
     internal virtual TextBox TextBox1 {
         get {
-            TextBox textBox = _TextBox1;
-            return textBox;
+            return _TextBox1;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -43,8 +41,7 @@ public class SelectImage : Form
     private Button _Button1;
     internal virtual Button Button1 {
         get {
-            Button button = _Button1;
-            return button;
+            return _Button1;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -68,8 +65,7 @@ public class SelectImage : Form
     private PictureBox _PictureBox1;
     internal virtual PictureBox PictureBox1 {
         get {
-            PictureBox pictureBox = _PictureBox1;
-            return pictureBox;
+            return _PictureBox1;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -79,8 +75,7 @@ public class SelectImage : Form
     private Button _Button2;
     internal virtual Button Button2 {
         get {
-            Button button = _Button2;
-            return button;
+            return _Button2;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -102,8 +97,7 @@ public class SelectImage : Form
     private Button _Button3;
     internal virtual Button Button3 {
         get {
-            Button button = _Button3;
-            return button;
+            return _Button3;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -125,8 +119,7 @@ public class SelectImage : Form
     private Panel _Panel1;
     internal virtual Panel Panel1 {
         get {
-            Panel panel = _Panel1;
-            return panel;
+            return _Panel1;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -136,8 +129,7 @@ public class SelectImage : Form
     private Panel _Panel2;
     internal virtual Panel Panel2 {
         get {
-            Panel panel = _Panel2;
-            return panel;
+            return _Panel2;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
@@ -147,8 +139,7 @@ public class SelectImage : Form
     private FlowLayoutPanel _FlowLayoutPanel2;
     internal virtual FlowLayoutPanel FlowLayoutPanel2 {
         get {
-            FlowLayoutPanel panel = _FlowLayoutPanel2;
-            return panel;
+            return _FlowLayoutPanel2;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {

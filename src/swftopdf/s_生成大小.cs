@@ -571,7 +571,7 @@ namespace swftopdf
          // Setting TrackBar.Value in code does not raise Scroll. This call brings
          // Module1.MPageSize and the labels up to date with whatever the sliders now hold, on both
          // the success and the fallback path.
-         inti();
+         ApplySize();
       }
 
       private void Button5_Click(object sender, global::System.EventArgs e)
@@ -589,11 +589,11 @@ namespace swftopdf
 
       private void Button1_Click(object sender, global::System.EventArgs e)
       {
-         // Preset: the slider Value setter does not raise Scroll, so inti is called to push the
+         // Preset: the slider Value setter does not raise Scroll, so ApplySize is called to push the
          // new pair into MPageSize and the labels. The text boxes are not changed here.
          TrackBar1.Value = 327;
          TrackBar2.Value = 669;
-         inti();
+         ApplySize();
       }
 
       private void Button3_Click(object sender, global::System.EventArgs e)
@@ -601,24 +601,24 @@ namespace swftopdf
          // Preset 2480 x 3508, applied the same way as the other presets.
          TrackBar1.Value = 2480;
          TrackBar2.Value = 3508;
-         inti();
+         ApplySize();
       }
 
       private void Button2_Click(object sender, global::System.EventArgs e)
       {
          TrackBar1.Value = 1027;
          TrackBar2.Value = 1369;
-         inti();
+         ApplySize();
       }
 
       private void Button4_Click(object sender, global::System.EventArgs e)
       {
          TrackBar1.Value = 2980;
          TrackBar2.Value = 4008;
-         inti();
+         ApplySize();
       }
 
-      public void inti()
+      public void ApplySize()
       {
          Module1.MPageSize.Width = TrackBar1.Value;
          Module1.MPageSize.Height = TrackBar2.Value;

@@ -155,8 +155,7 @@ namespace swftopdf.Lh.Config
         {
             get
             {
-                XmlDocument a = document;
-                return a;
+                return document;
             }
             set
             {
