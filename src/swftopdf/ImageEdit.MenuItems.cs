@@ -42,13 +42,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_黑白图片ToolStripMenuItem != null) {
-					this._黑白图片ToolStripMenuItem.Click -= obj;
+					this._黑白图片ToolStripMenuItem.Click -= clickHandler;
 				}
 				_黑白图片ToolStripMenuItem = value;
 				if (_黑白图片ToolStripMenuItem != null) {
-					this._黑白图片ToolStripMenuItem.Click += obj;
+					this._黑白图片ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -61,13 +61,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_图片反色ToolStripMenuItem != null) {
-					this._图片反色ToolStripMenuItem.Click -= obj;
+					this._图片反色ToolStripMenuItem.Click -= clickHandler;
 				}
 				_图片反色ToolStripMenuItem = value;
 				if (_图片反色ToolStripMenuItem != null) {
-					this._图片反色ToolStripMenuItem.Click += obj;
+					this._图片反色ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -80,13 +80,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_图片浮雕ToolStripMenuItem != null) {
-					this._图片浮雕ToolStripMenuItem.Click -= obj;
+					this._图片浮雕ToolStripMenuItem.Click -= clickHandler;
 				}
 				_图片浮雕ToolStripMenuItem = value;
 				if (_图片浮雕ToolStripMenuItem != null) {
-					this._图片浮雕ToolStripMenuItem.Click += obj;
+					this._图片浮雕ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -99,13 +99,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_图片雾化ToolStripMenuItem != null) {
-					this._图片雾化ToolStripMenuItem.Click -= obj;
+					this._图片雾化ToolStripMenuItem.Click -= clickHandler;
 				}
 				_图片雾化ToolStripMenuItem = value;
 				if (_图片雾化ToolStripMenuItem != null) {
-					this._图片雾化ToolStripMenuItem.Click += obj;
+					this._图片雾化ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -130,13 +130,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_文字水印ToolStripMenuItem != null) {
-					this._文字水印ToolStripMenuItem.Click -= obj;
+					this._文字水印ToolStripMenuItem.Click -= clickHandler;
 				}
 				_文字水印ToolStripMenuItem = value;
 				if (_文字水印ToolStripMenuItem != null) {
-					this._文字水印ToolStripMenuItem.Click += obj;
+					this._文字水印ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -149,13 +149,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_图片水印ToolStripMenuItem != null) {
-					this._图片水印ToolStripMenuItem.Click -= obj;
+					this._图片水印ToolStripMenuItem.Click -= clickHandler;
 				}
 				_图片水印ToolStripMenuItem = value;
 				if (_图片水印ToolStripMenuItem != null) {
-					this._图片水印ToolStripMenuItem.Click += obj;
+					this._图片水印ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -168,13 +168,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_自定位置ToolStripMenuItem != null) {
-					this._自定位置ToolStripMenuItem.Click -= obj;
+					this._自定位置ToolStripMenuItem.Click -= clickHandler;
 				}
 				_自定位置ToolStripMenuItem = value;
 				if (_自定位置ToolStripMenuItem != null) {
-					this._自定位置ToolStripMenuItem.Click += obj;
+					this._自定位置ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -199,13 +199,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_左右翻转ToolStripMenuItem != null) {
-					this._左右翻转ToolStripMenuItem.Click -= obj;
+					this._左右翻转ToolStripMenuItem.Click -= clickHandler;
 				}
 				_左右翻转ToolStripMenuItem = value;
 				if (_左右翻转ToolStripMenuItem != null) {
-					this._左右翻转ToolStripMenuItem.Click += obj;
+					this._左右翻转ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -218,13 +218,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_上下翻转ToolStripMenuItem != null) {
-					this._上下翻转ToolStripMenuItem.Click -= obj;
+					this._上下翻转ToolStripMenuItem.Click -= clickHandler;
 				}
 				_上下翻转ToolStripMenuItem = value;
 				if (_上下翻转ToolStripMenuItem != null) {
-					this._上下翻转ToolStripMenuItem.Click += obj;
+					this._上下翻转ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -249,13 +249,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_向上移动ToolStripMenuItem != null) {
-					this._向上移动ToolStripMenuItem.Click -= obj;
+					this._向上移动ToolStripMenuItem.Click -= clickHandler;
 				}
 				_向上移动ToolStripMenuItem = value;
 				if (_向上移动ToolStripMenuItem != null) {
-					this._向上移动ToolStripMenuItem.Click += obj;
+					this._向上移动ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -268,13 +268,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_向下移动ToolStripMenuItem != null) {
-					this._向下移动ToolStripMenuItem.Click -= obj;
+					this._向下移动ToolStripMenuItem.Click -= clickHandler;
 				}
 				_向下移动ToolStripMenuItem = value;
 				if (_向下移动ToolStripMenuItem != null) {
-					this._向下移动ToolStripMenuItem.Click += obj;
+					this._向下移动ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}
@@ -287,13 +287,13 @@ namespace swftopdf
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler obj = new System.EventHandler(ImageMenuItem_Click);
+				System.EventHandler clickHandler = new System.EventHandler(ImageMenuItem_Click);
 				if (_查看预览ToolStripMenuItem != null) {
-					this._查看预览ToolStripMenuItem.Click -= obj;
+					this._查看预览ToolStripMenuItem.Click -= clickHandler;
 				}
 				_查看预览ToolStripMenuItem = value;
 				if (_查看预览ToolStripMenuItem != null) {
-					this._查看预览ToolStripMenuItem.Click += obj;
+					this._查看预览ToolStripMenuItem.Click += clickHandler;
 				}
 			}
 		}

@@ -176,12 +176,12 @@ namespace swftopdf
             Enabled = false;
             ProgressBar1.Maximum = n;
             int saved = 0;
-            var enumerator1 = FlowLayoutPanel1.Controls.GetEnumerator();
+            var exportEnumerator = FlowLayoutPanel1.Controls.GetEnumerator();
             try
             {
-                while (enumerator1.MoveNext())
+                while (exportEnumerator.MoveNext())
                 {
-                    panel = (Panel)enumerator1.Current;
+                    panel = (Panel)exportEnumerator.Current;
                     Application.DoEvents();
                     if (GetRadioButtonByPanel(ref panel).Checked && GetImageInfoByPanel(ref panel).WordImage != null)
                     {
@@ -195,9 +195,9 @@ namespace swftopdf
             {
                 // A failed save still hands the form back to the user.
                 Enabled = true;
-                if (enumerator1 is IDisposable)
+                if (exportEnumerator is IDisposable)
                 {
-                    (enumerator1 as IDisposable).Dispose();
+                    (exportEnumerator as IDisposable).Dispose();
                 }
             }
 

@@ -31,15 +31,15 @@ namespace swftopdf
         {
             int result = 1;
 
-            ImageInfo debateObj = (ImageInfo)obj;
+            ImageInfo other = (ImageInfo)obj;
 
-            if (this.PageIndex == debateObj.PageIndex)
+            if (this.PageIndex == other.PageIndex)
                 result = 0;
 
-            else if (this.PageIndex > debateObj.PageIndex)
+            else if (this.PageIndex > other.PageIndex)
                 result = 1;
 
-            else if (this.PageIndex < debateObj.PageIndex)
+            else if (this.PageIndex < other.PageIndex)
                 result = -1;
 
             return result;
