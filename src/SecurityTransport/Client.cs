@@ -338,7 +338,7 @@ namespace SecurityTransport
 		private string Post(DataInfo request)
 		{
 			string text = "";
-			int num = 0;
+			int attempts = 0;
 			for (;;)
 			{
 				try
@@ -351,8 +351,8 @@ namespace SecurityTransport
 				}
 				catch (Exception ex)
 				{
-					num++;
-					if (num < 2)
+					attempts++;
+					if (attempts < 2)
 					{
 						continue;
 					}

@@ -23,12 +23,12 @@ namespace SecurityTransport
             {
                 // Reads exactly ContentLength bytes, so a body sent without a length header yields
                 // an empty array and the method returns null.
-                byte[] s = (byte[])HttpContext.Current.Request.BinaryRead(HttpContext.Current.Request.ContentLength);
-                if (s.Count() > 0)
+                byte[] requestBody = HttpContext.Current.Request.BinaryRead(HttpContext.Current.Request.ContentLength);
+                if (requestBody.Count() > 0)
                 {
-                    string temp;
-                    temp = Encoding.UTF8.GetString( s);
-                    dataInfo = (DataInfo)Basis.Decrypt(temp);
+                    string requestText;
+                    requestText = Encoding.UTF8.GetString( requestBody);
+                    dataInfo = Basis.Decrypt(requestText);
                 }
                 else
                 {
@@ -45,8 +45,8 @@ namespace SecurityTransport
         public void WebSend(ref DataInfo Content)
         {
             // Replies are encrypted with the private key given to the constructor.
-            string temp = Basis.Encrypt(Content, this.RsaPrivate);
-            HttpContext.Current.Response.Write(temp);
+            string replyText = Basis.Encrypt(Content, this.RsaPrivate);
+            HttpContext.Current.Response.Write(replyText);
         }
         //验签
         public bool RsaVerifydata(ref DataInfo Content, ref string ClientRsaPublic)

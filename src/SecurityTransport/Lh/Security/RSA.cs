@@ -11,12 +11,6 @@ namespace SecurityTransport.Lh.Security
         public RSA()
         {
             cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.XxZFmJ0zMIcGS();
-            H3nt4ybx1Zb8UHK4OcJl(this);
-        }
-
-        // The obfuscator's proxy for the base constructor, which object's constructor already ran.
-        private static void H3nt4ybx1Zb8UHK4OcJl(object instance)
-        {
         }
 
         /// <summary>
