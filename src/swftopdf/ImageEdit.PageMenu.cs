@@ -87,8 +87,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Mirror(bitmap, 0);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Mirror(bitmap, 0);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -109,8 +109,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Grayscale(bitmap);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Grayscale(bitmap);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -131,8 +131,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Negative(bitmap);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Negative(bitmap);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -153,8 +153,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Emboss(bitmap);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Emboss(bitmap);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -175,8 +175,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Soften(bitmap);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Soften(bitmap);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -197,8 +197,8 @@ namespace swftopdf {
 		            }
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
-		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.Sharpen(bitmap);
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            bitmap = swftopdf.Lh.Image.ImageClass.Sharpen(bitmap);
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -227,7 +227,7 @@ namespace swftopdf {
 		            System.Drawing.Image mark = System.Drawing.Image.FromFile(fileDialog.FileName);
 		            bitmap = (Bitmap)swftopdf.Lh.Image.ImageClass.MarkWorkMark(bitmap, mark);
 		            mark.Dispose();
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
@@ -253,7 +253,7 @@ namespace swftopdf {
 		            tmpPath = Path.Combine(tmpPath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 		            Bitmap bitmap = new Bitmap(System.Drawing.Image.FromFile(info.WordImagePath));
 		            bitmap = swftopdf.Lh.Image.ImageClass.LetterWatermark(bitmap, strWaterMark, FontFamily.GenericSansSerif, 24, "#E80C0C");
-		            info.WordImage = (System.Drawing.Image)swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
+		            info.WordImage = swftopdf.Lh.Image.ImageClass.ZoomImage(bitmap, pictureBox.Width, pictureBox.Height, "FIT");
 		            pictureBox.Image = info.WordImage;
 		            Stream stream = File.Create(tmpPath);
 		            bitmap.Save(stream, ImageFormat.Jpeg);
