@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace swftopdf
 {
-    // The About form that My.Forms names, in its plainest form.
+    // The About form that My.Forms names.
     public class About : Form
     {
     }

@@ -17,7 +17,7 @@ namespace swftopdf
 			button = (global::System.Windows.Forms.Button)buttonObject;
 			global::System.Windows.Forms.Panel panel = (global::System.Windows.Forms.Panel)button.Parent;
 			global::System.Windows.Forms.PictureBox pictureBox = (global::System.Windows.Forms.PictureBox)panel.Controls.Find(GetText(4936), true)[0];
-			string buttonText = button.Text.ToString();
+			string buttonText = button.Text;
 			if (Operators.CompareString(buttonText, "使用选中图片", false) == 0)
 			{
 				SelectImage selectImage = new SelectImage(curItem.SourceSwfFile);
