@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using iTextSharp.text;
 using iTextSharp.text.pdf.codec;
 
@@ -10,7 +9,6 @@ namespace iTextSharp.text
 	/// </summary>
 	public class ImgCCITT : Image
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ImgCCITT(Image image) : base(image)
 		{
 		}

@@ -1,6 +1,5 @@
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.security;
-using System.Runtime.CompilerServices;
 
 namespace iTextSharp.text
 {
@@ -16,20 +15,17 @@ namespace iTextSharp.text
         /// writing.
         /// </summary>
         private byte[] globalHash;
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private ImgJBIG2(iTextSharp.text.Image image) : base(image)
         {
         }
         /// <summary>
         /// Passes a null Image to the base constructor.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ImgJBIG2() : base((iTextSharp.text.Image) null)
         {
         }
         public byte[] GlobalBytes
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return globals;
@@ -37,7 +33,6 @@ namespace iTextSharp.text
         }
         public byte[] GlobalHash
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return globalHash;

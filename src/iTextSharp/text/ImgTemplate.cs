@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 
@@ -10,7 +9,6 @@ namespace iTextSharp.text
 	/// </summary>
 	public class ImgTemplate : Image
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ImgTemplate(Image image) : base(image)
 		{
 		}

@@ -5,7 +5,6 @@ namespace iTextSharp.text.pdf
     /// represents a decimal number.</summary>
     public partial class PdfNumber : PdfObject
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PdfNumber(float value) : this((double) value) { }
         private double value;
         /// <summary>

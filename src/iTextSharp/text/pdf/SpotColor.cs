@@ -17,16 +17,14 @@ namespace iTextSharp.text.pdf
 
         /// <value>The Pdf Color object defining this color's details</value>
         public PdfSpotColor PdfSpotColor {
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                    get {
+            get {
                 return spot;
             }
         }
 
         /// <value>The tint for this color (the higher the tint, the darker the color will be)</value>
         public float Tint {
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                    get {
+            get {
                 return tint;
             }
         }

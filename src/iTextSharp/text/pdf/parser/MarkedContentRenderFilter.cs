@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using iTextSharp.text.pdf.parser;
 
 namespace iTextSharp.text.pdf.parser
@@ -10,7 +9,6 @@ namespace iTextSharp.text.pdf.parser
 		/// <summary>
 		/// Keeps text only when tagged with mcid; images use the inherited check, so all pass.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool AllowText(TextRenderInfo renderInfo)
 		{
 			return renderInfo.HasMcid(mcid);

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using iTextSharp.text.pdf.parser;
 
 namespace iTextSharp.text.pdf.parser
@@ -8,19 +7,16 @@ namespace iTextSharp.text.pdf.parser
 	/// </summary>
 	public abstract class RenderFilter
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool AllowText(TextRenderInfo renderInfo)
 		{
 			return true;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool AllowImage(ImageRenderInfo renderInfo)
 		{
 			return true;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected RenderFilter()
 		{
 		}
