@@ -57,26 +57,5 @@ namespace iTextSharp.text.pdf
             // Combines the same two fields that Equals compares, so equal colors hash alike.
             return spot.GetHashCode() ^ tint.GetHashCode();
         }
-
-            internal static void InitializeRuntime() { cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.XxZFmJ0zMIcGS(); }
-
-          /// <summary>
-          /// The argument must be a PdfSpotColor; any other type throws InvalidCastException, and
-          /// null throws NullReferenceException.
-          /// </summary>
-          internal static object GetAlternativeColor(object a) { return ((PdfSpotColor)a).AlternativeCS; }
-
-          /// <summary>
-          /// The argument must be a BaseColor, or a cast exception is thrown.
-          /// </summary>
-          internal static int GetRed(object a) { return ((BaseColor)a).R; }
-
-          internal static int GetGreen(object a) { return ((BaseColor)a).G; }
-
-          internal static int GetBlue(object a) { return ((BaseColor)a).B; }
-
-          internal static bool AlwaysTrue() { return true; }
-
-          internal static bool AlwaysFalse() { return false; }
     }
 }
